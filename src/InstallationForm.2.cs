@@ -637,7 +637,7 @@ namespace Commissioning_CytroPac
                                     // Any unlisted value clears all six.
                                     if (readlistvalue[yY] == 0x1001) //No Ethernet								
                                     {
-                                        MessageBox.Show("Error: The EFC has reported that there is no Ethernet interface. Please make sure that you have a CytroPac with premium edition. Otherwise, please restart the wizard and perform the commissioning again.");
+                                        System.Windows.Forms.MessageBox.Show("Error: The EFC has reported that there is no Ethernet interface. Please make sure that you have a CytroPac with premium edition. Otherwise, please restart the wizard and perform the commissioning again.");
                                     }
                                     else if (readlistvalue[yY] == 0x4945) // EtherNet
                                     {

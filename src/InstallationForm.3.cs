@@ -844,6 +844,104 @@ namespace Commissioning_CytroPac
             timer_30.Stop();
         }
 
+        /// <summary>Bleeding countdown, one tick a second: the drive stops when the time is over.</summary>
+        private void timer_30_Tick(object sender, EventArgs e)
+        {
+            timeRemain--;
+            bleedingtime++;
+            lblTimeRemain.Text = timeRemain.ToString() + " s";
+            lblTimeRemain.Visible = timeRemain > 0;
+            if (timeRemain <= 0)
+            {
+                StopDrive();
+            }
+        }
+
+        private void btnReset_Click(object sender, EventArgs e)
+        {
+            Reset();
+        }
+
+        /// <summary>A reset is a write of 1 to P-0-1053.0.76. Port errors only show a message.</summary>
+        private void Reset()
+        {
+            try
+            {
+                BuildWriteProtocol(1053, 76, 1);
+                port.Write(writetransfer, 0, writetransfer.Length);
+            }
+            catch
+            {
+                System.Windows.Forms.MessageBox.Show("Unable to reset the error of the drive. Please make sure that you are connected.");
+            }
+        }
+
+        /// <summary>
+        /// Page 9: the functions of the digital inputs X4 and X5 (P-0-1091.0.19, .20) into
+        /// CB_PinX4 and CB_PinX5, as the service window's ReadFunctions: 1-11 give that index, 20
+        /// and 21 give 12 and 13, 13-19 show as text; for 0 the keypad value (P-0-1074.0.103, .104)
+        /// decides: 0 gives index 0, any other shows as text.
+        /// </summary>
+        private void ReadDigitalFunctions()
+        {
+            timer_ReadingPara.Stop();
+            string[] names = { "P1091.0.19", "P1074.0.103", "P1091.0.20", "P1074.0.104" };
+            int[,] para = { { 1091, 19 }, { 1074, 103 }, { 1091, 20 }, { 1074, 104 } };
+            for (int i = 0; i < readliststring.Length; i++)
+            {
+                if (Array.IndexOf(names, readliststring[i]) >= 0)
+                {
+                    readliststring[i] = "";
+                }
+            }
+            ReadIncomingProtocols(true, false);
+            for (int n = 0; n < names.Length; n++)
+            {
+                BuildReadProtocol(para[n, 0], para[n, 1], 10);
+                readliststring[readlistint2] = names[n];
+                port.Write(transfer2, 0, transfer2.Length);
+                ReadIncomingProtocols(true, false);
+            }
+            System.Threading.Thread.Sleep(100);
+            ReadIncomingProtocols(true, false);
+            ComboBox[] pins = { CB_PinX4, CB_PinX5 };
+            for (int p = 0; p < pins.Length; p++)
+            {
+                int f = Array.IndexOf(readliststring, names[2 * p]);
+                int k = Array.IndexOf(readliststring, names[2 * p + 1]);
+                if (f < 0)
+                {
+                    continue;
+                }
+                ActiveCBPin = pins[p];
+                int function = (int)readlistvalue[f];
+                if (function == 20 || function == 21)
+                {
+                    ActiveCBPin.SelectedIndex = function - 8;
+                }
+                else if (0 < function && function < 12)
+                {
+                    ActiveCBPin.SelectedIndex = function;
+                }
+                else if (12 < function && function < 20)
+                {
+                    ActiveCBPin.Text = function.ToString() + " - Unknown parameter";
+                }
+                else if (function == 0 && k >= 0)
+                {
+                    if (readlistvalue[k] == 0)
+                    {
+                        ActiveCBPin.SelectedIndex = 0;
+                    }
+                    else
+                    {
+                        ActiveCBPin.Text = readlistvalue[k].ToString() + " - Unknown parameter";
+                    }
+                }
+            }
+            timer_ReadingPara.Start();
+        }
+
         //Settings
         private void lblSettings_Click(object sender, EventArgs e)
         {

@@ -10,102 +10,6 @@ namespace Commissioning_CytroPac
 {
     public partial class InstallationForm : Form
     {
-        private InstallationForm.PanelIndex panelIndex;
-        private TextBox tBox_Status;
-        private TextBox tBox_Status2;
-        private Label lblMatExpl3;
-        private bool? STOFunc;
-
-        private SerialPort port;
-
-        private ToolTip toolTip1;
-
-
-        private bool fbTest;
-        private string FB_binary;
-        private string FB_hex;
-        private Timer timer_ReadingPara;
-        private PictureBox pictureBox40;
-        private Label label168;
-        private TextBox FB_V3;
-        private TextBox FB_V1;
-        private TextBox FB_V6;
-        private TextBox FB_V4;
-        private TextBox FB_V2;
-        private Label label171;
-        private Label label361;
-        private Panel panel272;
-        private Label label360;
-        private Label FB_R8;
-        private Label FB_L8;
-        private Label FB_D8;
-        private Label FB_P8;
-        private Label FB_R7;
-        private Label FB_L7;
-        private Label FB_D7;
-        private Label FB_P7;
-        private Label FB_R6;
-        private Label FB_L6;
-        private Label FB_D6;
-        private Label FB_P6;
-        private Label FB_R5;
-        private Label FB_L5;
-        private Label FB_D5;
-        private Label FB_P5;
-        private Label FB_R4;
-        private Label FB_L4;
-        private Label FB_D4;
-        private Label FB_P4;
-        private Label FB_R3;
-        private Label FB_L3;
-        private Label FB_D3;
-        private Label FB_P3;
-        private Label FB_R2;
-        private Label FB_L2;
-        private Label FB_D2;
-        private Label FB_P2;
-        private Label FB_R1;
-        private Label FB_L1;
-        private Label FB_D1;
-        private Label FB_P1;
-        private Panel panel285;
-        private Panel panel286;
-        private Label FB_I8;
-        private Label FB_I7;
-        private Label FB_I6;
-        private Label FB_I5;
-        private Label FB_I4;
-        private Label FB_I3;
-        private Label FB_I2;
-        private Label FB_I1;
-        private TextBox FB_V5;
-        private Timer timer_reconnect;
-        private PictureBox pBox_Sleep;
-        private Label lblSHeader;
-        private Label lblErrorSleep;
-        private Label lblSleep1;
-        private Label lblSleep2;
-        private Label lblSleep3;
-        private Label lblSleep4;
-        private Label lblSleep5;
-        private Panel pE5_19;
-        private Panel pE5_15;
-        private Panel pE5_16;
-        private Panel pE5_192;
-        private Panel pE5_20;
-        private Panel pSBorder2;
-        private Panel pSBorder1;
-        private Panel pSBorder3;
-        private Label lblSHeader2;
-        private Label lblSHeader3;
-        private Button btnSwitchSleep;
-        private Label lblSleep6;
-        private Label lblSleep7;
-        private Label lblSleep8;
-        private Label lblSleep9;
-        private Label lblSleep10;
-        private Label lblSleep11;
-        private Button btnReboot;
         private int n1;
         private int n2;
         private int n3;
@@ -123,6 +27,168 @@ namespace Commissioning_CytroPac
         private int reconnect;
         private bool reconnected;
         private bool needsreconnecting;
+        private byte[] readlistbyte = Protocol.ReadTags();
+        private byte[] runCommand = new byte[18];
+        private byte[] releaseDrive = new byte[18];
+        private byte[] runpressure = new byte[18];
+        private byte[] runspeed = new byte[18];
+
+        // Tags of the cyclic status requests: warning type, error type, pressure feedback, rotor
+        // speed and drive state (P-0-1058.0.88, 89, 82, 111, 80).
+        private byte[] assi1 = { 0x11 };
+        private byte[] assi2 = { 0x12 };
+        private byte[] assi3 = { 0x13 };
+        private byte[] assi4 = { 0x14 };
+        private byte[] assi5 = { 0x15 };
+        private int[] assiSub = { 88, 89, 82, 111, 80 };
+        private int assiIndex;
+
+        /// <summary>Slot, tag and frame of the next explicit read; the tag comes back in the reply.</summary>
+        private void BuildReadProtocol(int parameter, int sub, int length)
+        {
+            readlistint2 = (readlistint2 + 1) % readlistbyte.Length;
+            Protocol.Fill(transfer2, readlistbyte[readlistint2], Protocol.ReadMarker, parameter, sub, length, 0);
+        }
+
+        private void BuildWriteProtocol(int parameter, int sub, int value)
+        {
+            Protocol.Fill(writetransfer, Protocol.WriteTag, Protocol.WriteMarker, parameter, sub, 10, value);
+        }
+
+        /// <summary>
+        /// Reads what waits on the port. A status reply (its tag at byte 8 from assi1 to assi5)
+        /// updates the status controls. explicitReads: read replies anywhere in the buffer are
+        /// filed into readlistvalue by their tag (false for the status poll). waitReply: the reply
+        /// to the request just sent is waited for, up to 100 ms, before the port is read.
+        /// </summary>
+        private void ReadIncomingProtocols(bool explicitReads, bool waitReply)
+        {
+            for (int t = 0; waitReply && t < 10 && port.BytesToRead < transfer2.Length; t++)
+            {
+                System.Threading.Thread.Sleep(10);
+            }
+            byte[] transferdata = new byte[port.BytesToRead];
+            port.Read(transferdata, 0, transferdata.Length);
+            try
+            {
+                if (assi1.Contains(transferdata[8]))
+                {
+                    // A warning stays on screen until its value is 0 again; the error reply then
+                    // shows "Connected".
+                    if (transferdata[12] != 0)
+                    {
+                        Panel_Status.BackColor = Color.FromArgb(251, 176, 52);
+                        tBox_Status.Text = "Connected - Warning";
+                        Status = "Warning";
+                    }
+                    else
+                    {
+                        Status = "Connected";
+                    }
+                }
+                else if (assi2.Contains(transferdata[8]))
+                {
+                    if (transferdata[12] != 0)
+                    {
+                        Panel_Status.BackColor = Color.FromArgb(223, 0, 36);
+                        tBox_Status.Text = "Connected - Error";
+                    }
+                    else if (Status != "Warning")
+                    {
+                        Panel_Status.BackColor = Color.FromArgb(0, 204, 255);
+                        tBox_Status.Text = "Connected";
+                    }
+                }
+                else if (assi3.Contains(transferdata[8]))
+                {
+                    txtPressure.Text = ((256 * transferdata[13] + transferdata[12]) / 10).ToString();
+                }
+                else if (assi4.Contains(transferdata[8]))
+                {
+                    txtrpm.Text = (256 * transferdata[13] + transferdata[12]).ToString();
+                }
+                else if (assi5.Contains(transferdata[8]))
+                {
+                    tBox_Status2.Text = DriveStateText(transferdata[12]);
+                }
+                // Read replies: sender and receiver 80 7F, then the tag of a readlist slot; the
+                // value is little-endian 4 and 5 bytes past the tag.
+                for (int i = 2; explicitReads && i + 5 < transferdata.Length; i++)
+                {
+                    int j = Array.IndexOf(readlistbyte, transferdata[i]);
+                    if (transferdata[i - 2] == 128 && transferdata[i - 1] == 127 && j >= 0)
+                    {
+                        ReadProto = 256 * transferdata[i + 5] + transferdata[i + 4];
+                        readlistvalue[j] = ReadProto;
+                        i = i + 4;
+                    }
+                }
+            }
+            catch
+            {
+            }
+        }
+
+        /// <summary>Text of the drive state code (P-0-1058.0.80), as the service window shows it.</summary>
+        private static string DriveStateText(int code)
+        {
+            switch (code)
+            {
+                case 1: case 81: return "Converter Running";
+                case 2: case 3: return "Overcurrent";
+                case 4: case 5: case 6: return "Overvoltage";
+                case 8: return "Undervoltage during Run";
+                case 9: return "Surge Current or Short Curcuit";
+                case 16: return "Input Phase Loss";
+                case 17: return "Output Phase Loss";
+                case 18: return "Soft Start Error";
+                case 32: return "Converter Overload";
+                case 33: return "Converter over Temperature";
+                case 35: return "Fan Failure";
+                case 36: return "Pump dry";
+                case 37: return "Command Value Lost";
+                case 38: return "STO request";
+                case 39: return "STO error";
+                case 48: return "Motor Overload";
+                case 49: return "Motor over Temperature";
+                case 50: return "Motor Parameter Tuning Error";
+                case 51: return "Motor Angle Detection Error";
+                case 52: return "Encoder Connection Error";
+                case 53: return "Speed Control Loop Error";
+                case 56: return "Analog Input Broken Wire Detection";
+                case 57: return "DC_IN Power Supply Error";
+                case 64: return "Forward Running Lock Error";
+                case 65: return "Reverse Running Lock Error";
+                case 66: return "Terminal Error Signal";
+                case 67: return "Firmware version Mismatch";
+                case 68: return "Modbus Communication Error";
+                case 69: return "Parameter Settings Invalid";
+                case 70: return "Unknown Parameter Restore Error";
+                case 72: return "Internal Communication Error";
+                case 73: return "Internal Parameter Error";
+                case 80: return "Converter Stopped";
+                case 82: return "Extension Card PDOs Configuration Error";
+                case 84: return "Remote Control Communication Error\r\nReboot necessary";
+                case 85: return "Parameter Backup / Restore Error";
+                case 86: return "Parameter Restore Error";
+                case 96: return "Application Firmware Error";
+                case 97: case 98: case 99: case 100: case 101: return "Application Error";
+                default: return "";
+            }
+        }
+
+        /// <summary>
+        /// The status poll: parses the reply to the last request, then asks for the next status
+        /// value in turn.
+        /// </summary>
+        private void timer_ReadingPara_Tick(object sender, EventArgs e)
+        {
+            ReadIncomingProtocols(false, false);
+            byte[][] assi = { assi1, assi2, assi3, assi4, assi5 };
+            assiIndex = (assiIndex + 1) % assi.Length;
+            Protocol.Fill(transfer2, assi[assiIndex][0], Protocol.ReadMarker, 1058, assiSub[assiIndex], 10, 0);
+            port.Write(transfer2, 0, transfer2.Length);
+        }
 
 
 
@@ -318,6 +384,59 @@ namespace Commissioning_CytroPac
 
         #endregion
 
+        #region switch to information
+
+        private void lblInformationCl(object sender, EventArgs e)
+        {
+            // The Information tab shows panel286 in place of the value grid; its tab is drawn dark
+            // and the underline gap moves under it, as in lblOutputClick.
+            this.panel286.Visible = true;
+            this.fbTest = false;
+            this.visible_fbtest();
+            this.label171.ForeColor = Color.FromArgb(0, 43, 73);
+            this.label361.ForeColor = Color.FromArgb(192, 206, 216);
+            this.label360.ForeColor = Color.FromArgb(192, 206, 216);
+            this.panel285.Size = new Size(7, 2);
+            this.panel272.Size = new Size(711, 2);
+            this.panel272.Location = new Point(195, 57);
+        }
+
+        /// <summary>The value grid (headers and rows 1-8), shown when fbTest.</summary>
+        private void visible_fbtest()
+        {
+            foreach (Control header in new Control[] { lblPara, lblIDN, lblDescrip, lblValue, lblUnit, lblReso })
+            {
+                header.Visible = fbTest;
+            }
+            FbRowsVisible(0);
+        }
+
+        /// <summary>Rows 5-8 of the grid, which only the output view fills.</summary>
+        private void visible_fbtest_Output()
+        {
+            FbRowsVisible(4);
+        }
+
+        private void FbRowsVisible(int firstRow)
+        {
+            Control[,] rows =
+            {
+                { FB_P1, FB_I1, FB_D1, FB_V1, FB_L1, FB_R1 }, { FB_P2, FB_I2, FB_D2, FB_V2, FB_L2, FB_R2 },
+                { FB_P3, FB_I3, FB_D3, FB_V3, FB_L3, FB_R3 }, { FB_P4, FB_I4, FB_D4, FB_V4, FB_L4, FB_R4 },
+                { FB_P5, FB_I5, FB_D5, FB_V5, FB_L5, FB_R5 }, { FB_P6, FB_I6, FB_D6, FB_V6, FB_L6, FB_R6 },
+                { FB_P7, FB_I7, FB_D7, FB_V7, FB_L7, FB_R7 }, { FB_P8, FB_I8, FB_D8, FB_V8, FB_L8, FB_R8 }
+            };
+            for (int row = firstRow; row < 8; row++)
+            {
+                for (int col = 0; col < 6; col++)
+                {
+                    rows[row, col].Visible = fbTest;
+                }
+            }
+        }
+
+        #endregion
+
         #region switch to input
 
         private void lblInputClick(object sender, EventArgs e)
@@ -480,6 +599,35 @@ namespace Commissioning_CytroPac
                 reconnected = true;
                 btnReboot.Enabled = true;
                 btnReboot.Text = "Reboot Drive";
+            }
+        }
+
+        /// <summary>
+        /// Reboots the drive (3 to P-0-1053.0.85) and closes the port while it restarts;
+        /// timer_reconnect_Tick opens it again.
+        /// </summary>
+        private void Reboot()
+        {
+            try
+            {
+                btnReboot.Text = "Rebooting";
+                btnReboot.Enabled = false;
+                timer_ReadingPara.Stop();
+                BuildWriteProtocol(1053, 85, 3);
+                port.Write(writetransfer, 0, writetransfer.Length);
+                port.Close();
+                tBox_Status.Text = "Rebooting";
+                tBox_Status2.Text = "Please wait";
+                Panel_Status.BackColor = Color.FromArgb(251, 176, 52);
+                label168.Text = "Rebooting";
+                reconnect = 0;
+                timer_reconnect.Start();
+            }
+            catch
+            {
+                System.Windows.Forms.MessageBox.Show("Unable to reboot the drive. Please make sure that you are connected.");
+                btnReboot.Text = "Reboot Drive";
+                btnReboot.Enabled = true;
             }
         }
 

@@ -2,36 +2,9 @@ namespace Commissioning_CytroPac
 {
     public partial class InstallationForm : System.Windows.Forms.Form
     {
-        private System.Windows.Forms.Label lbl_check1;
-        private System.Windows.Forms.Label lblMatExpl5;
-        private System.Windows.Forms.Label lblMatExpl4;
-        private System.Windows.Forms.Label lblMatExpl3;
-        private System.Windows.Forms.Label lblMatExpl2;
-        private System.Windows.Forms.Label lblMatExpl1;
-        private System.Windows.Forms.TextBox tBox_type8;
-        private System.Windows.Forms.TextBox tBox_type6;
-        private System.Windows.Forms.TextBox tBox_type5;
-        private System.Windows.Forms.TextBox tBox_type4;
-        private System.Windows.Forms.TextBox tBox_type3;
-        private System.Windows.Forms.TextBox tBox_type2;
-        private System.Windows.Forms.TextBox tBox_type1;
-        private System.Windows.Forms.Label lbl_check7;
-        private System.Windows.Forms.Label lbl_check6;
-        private System.Windows.Forms.Label lbl_check5;
-        private System.Windows.Forms.Label lbl_check4;
-        private System.Windows.Forms.Label lbl_check3;
-        private System.Windows.Forms.Label lbl_check2;
-        private System.Windows.Forms.Label lbl_check8;
-        private System.Windows.Forms.TextBox tBox_type7;
-        private System.Windows.Forms.ComboBox CB_PinX4;
-        private System.Windows.Forms.ComboBox CB_PinX5;
-        private System.Windows.Forms.Label txtSetPressure;
-        private System.Windows.Forms.Label txtSetSpeed;
-        private System.Windows.Forms.Label txtSpeedSource;
-        private System.Windows.Forms.Label txtPresSource;
-        private System.Windows.Forms.Button btn_PDF;
-
         private bool[] Check;
+        private System.Windows.Forms.PictureBox[] pBox_check;
+        private System.Windows.Forms.Label[] lbl_check;
         private string connectType;
 
         private System.ComponentModel.IContainer components = null;

@@ -478,7 +478,7 @@ namespace Commissioning_CytroPac
             }
             catch
             {
-                MessageBox.Show("Unable to reboot the EFC. Please make sure that you are connected to your CytroPac.");
+                System.Windows.Forms.MessageBox.Show("Unable to reboot the EFC. Please make sure that you are connected to your CytroPac.");
                 btnReboot.Text = "Reboot Drive";
                 btnReboot.Enabled = true;
             }
@@ -521,17 +521,6 @@ namespace Commissioning_CytroPac
                 btnReboot.Enabled = true;
                 btnReboot.Text = "Reboot Drive";
             }
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            // Designer components are released only on an explicit dispose, not from the finalizer
-            // path.
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
     }
 }

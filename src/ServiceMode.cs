@@ -374,7 +374,7 @@ namespace Commissioning_CytroPac
 			// Compares against the exact status text, so the check depends on that wording.
 			if (tBox_Status.Text == "Not connected")
 			{
-				MessageBox.Show("Apparently there is no connection to a CytroPac. Please make sure that a connection via USB cable has been established and that the CytroPac has 24V control voltage and 240V/400V power supply.");
+				System.Windows.Forms.MessageBox.Show("Apparently there is no connection to a CytroPac. Please make sure that a connection via USB cable has been established and that the CytroPac has 24V control voltage and 240V/400V power supply.");
 				return;
 			}
 			// The leading spaces are part of the button text. Start and stop are told apart by an
@@ -721,7 +721,7 @@ namespace Commissioning_CytroPac
 
 		private void InfoSleep_Click(object sender, EventArgs e)
 		{
-			MessageBox.Show("This function is used to achieve the maximum extent of energy-saving according to the type of loads in actual applications, for example hydraulic system with small leakage or accumulator.\r\nThis function runs according to the PID control mode, as FcP 5020 ASF active is, this will be assigned to the p/Q PID controller in ASF, and the basic PID controller of EFC will be deactivated.\r\n\r\nThe hydraulic soft start function is active at each wake-up from sleep mode. It should be deactivated by [F4.20] = 0 or setting the sleep level to 0 Hz");
+			System.Windows.Forms.MessageBox.Show("This function is used to achieve the maximum extent of energy-saving according to the type of loads in actual applications, for example hydraulic system with small leakage or accumulator.\r\nThis function runs according to the PID control mode, as FcP 5020 ASF active is, this will be assigned to the p/Q PID controller in ASF, and the basic PID controller of EFC will be deactivated.\r\n\r\nThe hydraulic soft start function is active at each wake-up from sleep mode. It should be deactivated by [F4.20] = 0 or setting the sleep level to 0 Hz");
 		}
 
 		/// <summary>

@@ -18,7 +18,7 @@ namespace Commissioning_CytroPac
     public partial class ServiceMode : Form
 
     {
-        private void ReadIncomingProtocols(bool once)
+        private void ReadIncomingProtocols(bool ignore)
         {
 
             // The buffer is sized to whatever is waiting on the port at this moment, so one call
@@ -38,7 +38,7 @@ namespace Commissioning_CytroPac
                 // again with the same flag and then carries on with the old buffer.
                 if (transferdata[0].ToString() == "0")
                 {
-                    ReadIncomingProtocols(once);
+                    ReadIncomingProtocols(ignore);
                 }
 
                 // Byte 8 picks the kind of message: it is looked up in the five assi tables, and
@@ -166,7 +166,7 @@ namespace Commissioning_CytroPac
                 }
                 #endregion
             
-                else if (once)
+                else if (ignore)
                 {                   
                     // Parameter replies: the flag is true only for the explicit reads and false
                     // for the cyclic status frames. The scan starts at 2 because it looks back two
@@ -278,6 +278,7 @@ namespace Commissioning_CytroPac
                         }
                         else if (txtBox.Name == "txtIndParavalue")
                         {
+                            send_var = Convert.ToInt32(txtBox.Text);
                             BuildWriteProtocol(IndividIDN, IndividSub, send_var);
                         }
                         else if (txtBox.Name == "txtPresCom0")
@@ -454,7 +455,7 @@ namespace Commissioning_CytroPac
                         #endregion
                         else
                         {
-                            MessageBox.Show("Unable to send new value to parameter. Please restart the CytroPac Commissioning Wizard. If the error occurs multiple times, use IndraWorks DS.");
+                            System.Windows.Forms.MessageBox.Show("Unable to send new value to parameter. Please restart the CytroPac Commissioning Wizard. If the error occurs multiple times, use IndraWorks DS.");
                         }
                         // BuildWriteProtocol fills writetransfer, so this write has to come after
                         // the branch above, and the whole frame is sent in one call.
@@ -467,7 +468,7 @@ namespace Commissioning_CytroPac
                     {
                         // Any conversion or port failure above skips the write and the status
                         // text. The refresh and the timer restart below still run.
-                        MessageBox.Show("Unable to convert value. Please make sure that you entered the value correctly. Otherwise try a new value without decimals.");
+                        System.Windows.Forms.MessageBox.Show("Unable to convert value. Please make sure that you entered the value correctly. Otherwise try a new value without decimals.");
                     }
                     #endregion
                 }
@@ -509,7 +510,7 @@ namespace Commissioning_CytroPac
             }
             catch
             {
-                MessageBox.Show("Unable to send new value to parameter. Please ensure that the new value is a correct number");
+                System.Windows.Forms.MessageBox.Show("Unable to send new value to parameter. Please ensure that the new value is a correct number");
                 // A failure in the refresh restores the text from entry time and still restarts
                 // polling.
                 txtBox.Text = TextBoxValue;
@@ -598,7 +599,7 @@ namespace Commissioning_CytroPac
             }
             catch
             {
-                MessageBox.Show("Unable to reset error on EFC. Please make sure that you are connected to your CytroPac.");
+                System.Windows.Forms.MessageBox.Show("Unable to reset error on EFC. Please make sure that you are connected to your CytroPac.");
             }
         }
         #endregion

@@ -1,0 +1,9 @@
+namespace Commissioning_CytroPac
+{
+    public partial class InstallationForm
+    {
+        private void InitializeComponent()
+        {
+        }
+    }
+}
