@@ -68,6 +68,11 @@ namespace Commissioning_CytroPac
                 System.Threading.Thread.Sleep(10);
             }
             byte[] transferdata = new byte[port.BytesToRead];
+            // Mono's SerialPort.Read waits for data even when asked for 0 bytes.
+            if (transferdata.Length == 0)
+            {
+                return;
+            }
             port.Read(transferdata, 0, transferdata.Length);
             try
             {

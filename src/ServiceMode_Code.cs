@@ -23,6 +23,11 @@ namespace Commissioning_CytroPac
 
             // The buffer is sized to whatever is waiting on the port at this moment, so one call
             // can hold several reply frames, part of one, or nothing at all.
+            // Mono's SerialPort.Read waits for data when asked for no bytes; Windows returns at once.
+            if (port.BytesToRead == 0)
+            {
+                return;
+            }
             byte[] transferdata = new byte[port.BytesToRead];
             Array.Clear(transferdata, 0, transferdata.Length);
             port.Read(transferdata, 0, transferdata.Length);
