@@ -119,5 +119,113 @@ namespace Commissioning_CytroPac.Tests
                 form.Close();
             }
         }
+
+        [Fact]
+        public void PressureSourcesSelectionAndSetpoints()
+        {
+            using (var drive = new Drive())
+            using (ServiceMode form = Connected())
+            {
+                Ui.Click(form, "pBoxCatPressure_Click");
+                Assert.Equal("120", Text(form, "txtPresCom1"));
+                Ui.Click(form, "btnComPressure_Click");
+                Assert.Contains("write 1090.103 = 3", drive.Lines);
+                Assert.StartsWith("Master Communication", Text(form, "txtPresSource"));
+                Ui.Click(form, "btnFixedPressure_Click");
+                Assert.StartsWith("Fixed Value", Text(form, "txtPresSource"));
+                Ui.Get<RadioButton>(form, "rbPres2").PerformClick();
+                Assert.Contains("write 1090.104 = 2", drive.Lines);
+                Assert.Equal("150", Text(form, "txtPresEff"));
+                Leave(form, "txtPresCom3", "175,5");
+                Assert.Contains("write 1090.108 = 1755", drive.Lines);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void FlowSourcesSelectionAndSetpoints()
+        {
+            using (var drive = new Drive())
+            using (ServiceMode form = Connected())
+            {
+                Ui.Click(form, "pBoxCatFlow_Click");
+                Ui.Click(form, "btnSwitchF_Click");
+                Assert.Contains("write 1090.111 = 1", drive.Lines);
+                Assert.StartsWith("Analog Input", Text(form, "txtFlowSource"));
+                Assert.Equal("1200", Text(form, "txtFlowCom1"));
+                Ui.Get<RadioButton>(form, "rbFlow1").Checked = true;
+                Assert.Contains("write 1090.114 = 1", drive.Lines);
+                Assert.Equal("120", Text(form, "txtEffFlow"));
+                Leave(form, "txtFlowCom1", "1000");
+                Assert.Contains("write 1090.113 = 1000", drive.Lines);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void InputFunctionsAreReadAndWritten()
+        {
+            using (var drive = new Drive())
+            using (ServiceMode form = Connected())
+            {
+                Ui.Click(form, "pBoxCatInput_Click");
+                Assert.Equal(1, Ui.Get<ComboBox>(form, "CB_PinX4").SelectedIndex);
+                Assert.Equal(2, Ui.Get<ComboBox>(form, "CB_PinX5").SelectedIndex);
+                Ui.Get<ComboBox>(form, "CB_PinX5").SelectedIndex = 12;
+                Assert.Contains("write 1091.20 = 20", drive.Lines);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void ControllerSoftStartAndSleepValues()
+        {
+            using (var drive = new Drive())
+            using (ServiceMode form = Connected())
+            {
+                Ui.Click(form, "pBoxPQController_Click");
+                Assert.Equal("0,50", Text(form, "txtF3_12"));
+                Leave(form, "txtF3_16", "0,25");
+                Assert.Contains("write 1091.116 = 250", drive.Lines);
+                Ui.Click(form, "pBoxCatSoftStart_Click");
+                Ui.Click(form, "Toggle_SoftStart_Click");
+                Assert.Contains("write 1092.20 = 10", drive.Lines);
+                Assert.Equal("1,0", Text(form, "txtF4_20"));
+                Ui.Click(form, "pBoxCatSleep_Click");
+                Assert.Equal("5,0", Text(form, "txtE5_19"));
+                Leave(form, "txtE5_15", "0,5");
+                Assert.Contains("write 1076.115 = 50", drive.Lines);
+                Ui.Click(form, "button3_Click");
+                Assert.Equal("Switch to Text", Text(form, "btnSwitchSleep"));
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void RebootCountsDownAndReconnects()
+        {
+            using (var drive = new Drive())
+            using (ServiceMode form = Connected())
+            {
+                Ui.Click(form, "btnReboot_Click");
+                Assert.Contains("write 1053.85 = 3", drive.Lines);
+                Assert.Equal("Rebooting", Text(form, "tBox_Status"));
+                for (int i = 0; i < 5; i++)
+                {
+                    Ui.Click(form, "timer_reconnect_Tick");
+                }
+                Assert.Equal("Please wait 15s", Text(form, "tBox_Status2"));
+                Drive.Wait(5500);
+                for (int i = 0; i < 16; i++)
+                {
+                    Ui.Click(form, "timer_reconnect_Tick");
+                }
+                Assert.True(Ui.Get<bool>(form, "reconnected"));
+                Assert.True(Ui.Get<Button>(form, "btnReboot").Enabled);
+                Drive.Wait(600);
+                Assert.Equal("Connected", Text(form, "tBox_Status"));
+                form.Close();
+            }
+        }
     }
 }
