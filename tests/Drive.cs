@@ -59,6 +59,16 @@ namespace Commissioning_CytroPac.Tests
             get { lock (lines) { return lines.ToList(); } }
         }
 
+        /// <summary>Waits up to two seconds for the stand-in to print line.</summary>
+        public bool Saw(string line)
+        {
+            for (int i = 0; i < 200 && !Lines.Contains(line); i++)
+            {
+                Wait(10);
+            }
+            return Lines.Contains(line);
+        }
+
         /// <summary>Lets the window's timers run for a while.</summary>
         public static void Wait(int milliseconds)
         {

@@ -70,7 +70,7 @@ namespace Commissioning_CytroPac.Tests
             using (ServiceMode form = Connected())
             {
                 Leave(form, "txtStartPressure", "12,5");
-                Assert.Contains("write 1090.105 = 125", drive.Lines);
+                Assert.True(drive.Saw("write 1090.105 = 125"));
                 Assert.Equal("12,5", Text(form, "txtStartPressure"));
                 var dialogs = Ui.Dialogs(form, () => Leave(form, "txtStartSpeed", "abc"));
                 Assert.Contains(dialogs, d => d.Contains("Unable to convert value"));
@@ -96,6 +96,7 @@ namespace Commissioning_CytroPac.Tests
                 Drive.Wait(600);
                 Assert.Equal("Converter Stopped", Text(form, "tBox_Status2"));
                 Assert.Equal("0", Text(form, "txtrpm"));
+                Assert.Equal("100", Text(form, "txtStartPressure"));
                 form.Close();
             }
         }
@@ -109,7 +110,7 @@ namespace Commissioning_CytroPac.Tests
                 Ui.Get<TextBox>(form, "txtIndParaname").Text = "F3.12";
                 Assert.Equal("50", Text(form, "txtIndParavalue"));
                 Leave(form, "txtIndParavalue", "75");
-                Assert.Contains("write 1091.112 = 75", drive.Lines);
+                Assert.True(drive.Saw("write 1091.112 = 75"));
                 int requests = drive.Lines.Count;
                 Ui.Get<TextBox>(form, "txtIndParaname").Text = "X3.12";
                 Drive.Wait(100);
@@ -129,15 +130,15 @@ namespace Commissioning_CytroPac.Tests
                 Ui.Click(form, "pBoxCatPressure_Click");
                 Assert.Equal("120", Text(form, "txtPresCom1"));
                 Ui.Click(form, "btnComPressure_Click");
-                Assert.Contains("write 1090.103 = 3", drive.Lines);
+                Assert.True(drive.Saw("write 1090.103 = 3"));
                 Assert.StartsWith("Master Communication", Text(form, "txtPresSource"));
                 Ui.Click(form, "btnFixedPressure_Click");
                 Assert.StartsWith("Fixed Value", Text(form, "txtPresSource"));
                 Ui.Get<RadioButton>(form, "rbPres2").PerformClick();
-                Assert.Contains("write 1090.104 = 2", drive.Lines);
+                Assert.True(drive.Saw("write 1090.104 = 2"));
                 Assert.Equal("150", Text(form, "txtPresEff"));
                 Leave(form, "txtPresCom3", "175,5");
-                Assert.Contains("write 1090.108 = 1755", drive.Lines);
+                Assert.True(drive.Saw("write 1090.108 = 1755"));
                 form.Close();
             }
         }
@@ -150,14 +151,14 @@ namespace Commissioning_CytroPac.Tests
             {
                 Ui.Click(form, "pBoxCatFlow_Click");
                 Ui.Click(form, "btnSwitchF_Click");
-                Assert.Contains("write 1090.111 = 1", drive.Lines);
+                Assert.True(drive.Saw("write 1090.111 = 1"));
                 Assert.StartsWith("Analog Input", Text(form, "txtFlowSource"));
                 Assert.Equal("1200", Text(form, "txtFlowCom1"));
                 Ui.Get<RadioButton>(form, "rbFlow1").Checked = true;
-                Assert.Contains("write 1090.114 = 1", drive.Lines);
+                Assert.True(drive.Saw("write 1090.114 = 1"));
                 Assert.Equal("120", Text(form, "txtEffFlow"));
                 Leave(form, "txtFlowCom1", "1000");
-                Assert.Contains("write 1090.113 = 1000", drive.Lines);
+                Assert.True(drive.Saw("write 1090.113 = 1000"));
                 form.Close();
             }
         }
@@ -172,7 +173,7 @@ namespace Commissioning_CytroPac.Tests
                 Assert.Equal(1, Ui.Get<ComboBox>(form, "CB_PinX4").SelectedIndex);
                 Assert.Equal(2, Ui.Get<ComboBox>(form, "CB_PinX5").SelectedIndex);
                 Ui.Get<ComboBox>(form, "CB_PinX5").SelectedIndex = 12;
-                Assert.Contains("write 1091.20 = 20", drive.Lines);
+                Assert.True(drive.Saw("write 1091.20 = 20"));
                 form.Close();
             }
         }
@@ -186,15 +187,15 @@ namespace Commissioning_CytroPac.Tests
                 Ui.Click(form, "pBoxPQController_Click");
                 Assert.Equal("0,50", Text(form, "txtF3_12"));
                 Leave(form, "txtF3_16", "0,25");
-                Assert.Contains("write 1091.116 = 250", drive.Lines);
+                Assert.True(drive.Saw("write 1091.116 = 250"));
                 Ui.Click(form, "pBoxCatSoftStart_Click");
                 Ui.Click(form, "Toggle_SoftStart_Click");
-                Assert.Contains("write 1092.20 = 10", drive.Lines);
+                Assert.True(drive.Saw("write 1092.20 = 10"));
                 Assert.Equal("1,0", Text(form, "txtF4_20"));
                 Ui.Click(form, "pBoxCatSleep_Click");
                 Assert.Equal("5,0", Text(form, "txtE5_19"));
                 Leave(form, "txtE5_15", "0,5");
-                Assert.Contains("write 1076.115 = 50", drive.Lines);
+                Assert.True(drive.Saw("write 1076.115 = 50"));
                 Ui.Click(form, "button3_Click");
                 Assert.Equal("Switch to Text", Text(form, "btnSwitchSleep"));
                 form.Close();
@@ -208,7 +209,7 @@ namespace Commissioning_CytroPac.Tests
             using (ServiceMode form = Connected())
             {
                 Ui.Click(form, "btnReboot_Click");
-                Assert.Contains("write 1053.85 = 3", drive.Lines);
+                Assert.True(drive.Saw("write 1053.85 = 3"));
                 Assert.Equal("Rebooting", Text(form, "tBox_Status"));
                 for (int i = 0; i < 5; i++)
                 {
