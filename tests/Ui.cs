@@ -42,7 +42,7 @@ namespace Commissioning_CytroPac.Tests
             {
                 foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
                 {
-                    if (form == owner || form is ServiceMode)
+                    if (form == owner || form is ServiceMode || form is InstallationForm)
                     {
                         continue;
                     }
@@ -72,6 +72,14 @@ namespace Commissioning_CytroPac.Tests
             {
                 yield return (string)field.GetValue(form);
             }
+        }
+
+        public static InstallationForm Wizard()
+        {
+            var form = new InstallationForm();
+            form.Show();
+            Application.DoEvents();
+            return form;
         }
 
         public static ServiceMode Service()
