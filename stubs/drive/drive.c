@@ -147,7 +147,7 @@ int main(int argc, char **argv)
         }
         if (!pf[0].revents) continue;
         ssize_t n = read(fd, buf + len, sizeof buf - len);
-        if (n <= 0) { usleep(100000); continue; }
+        if (n <= 0) return 0; /* socat has gone */
         if (now() < silent) continue;
         len += n;
         int i = 0;
