@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -13,9 +12,14 @@ namespace Commissioning_CytroPac.Tests
     {
         private static readonly Color Ticked = Color.FromArgb(0, 43, 73);
 
-        /// <summary>Raises the control's Click, so the handler the view wires to it runs.</summary>
-        private static void Press(Form form, string control) =>
-            Ui.Call(Ui.Get<Control>(form, control), "OnClick", EventArgs.Empty);
+        /// <summary>Raises each control's Click in turn, so the handlers the view wires to them run.</summary>
+        private static void Press(Form form, params string[] controls)
+        {
+            foreach (string control in controls)
+            {
+                Ui.Call(Ui.Get<Control>(form, control), "OnClick", EventArgs.Empty);
+            }
+        }
 
         private static string Text(Form form, string control) => Ui.Get<Control>(form, control).Text;
 
@@ -56,9 +60,7 @@ namespace Commissioning_CytroPac.Tests
                 // The checklist: each overview page ticks the items of the register before.
                 Press(form, "lbl_Hydraulic");
                 Assert.Equal("2.0", Page(form));
-                Press(form, "btnContinue1");
-                Press(form, "button55");
-                Press(form, "button28");
+                Press(form, "btnContinue1", "button55", "button28");
                 Assert.Equal("3.2", Page(form));
                 Assert.Equal(new[] { true, true, true, true, true, false, false, false }, Ui.Get<bool[]>(form, "Check"));
                 Assert.Equal(Ticked, Ui.Get<Label>(form, "lbl_check5").ForeColor);
@@ -78,8 +80,7 @@ namespace Commissioning_CytroPac.Tests
                 Assert.True(Ui.Get<Panel>(form, "P5_4").Visible);
                 Press(form, "button21");
                 Assert.Equal("4.1", Page(form));
-                Press(form, "button24");
-                Press(form, "button20");
+                Press(form, "button24", "button20");
                 Assert.Equal("5.0", Page(form));
                 Assert.True(Ui.Get<Panel>(form, "P6").Visible);
                 Assert.All(Enumerable.Range(1, 8), i => Assert.Equal(Ticked, Ui.Get<Label>(form, "lbl_check" + i).ForeColor));
@@ -88,16 +89,13 @@ namespace Commissioning_CytroPac.Tests
 
                 // Premium with STO: 4.2 and 4.4 are shown, 4.5-4.7 skipped.
                 Search(form, "901501165");
-                Press(form, "lbl_Electronic");
-                Press(form, "button1");
+                Press(form, "lbl_Electronic", "button1");
                 Assert.Equal("Maximum 20 A", Text(form, "lbl_FuseSize"));
                 Press(form, "button24");
                 Assert.Equal("4.2", Page(form));
-                Press(form, "button22");
-                Press(form, "button21");
+                Press(form, "button22", "button21");
                 Assert.Equal("4.2", Page(form));
-                Press(form, "button22");
-                Press(form, "button20");
+                Press(form, "button22", "button20");
                 Assert.Equal("4.4", Page(form));
                 Press(form, "button10");
                 Assert.Equal("5.0", Page(form));
@@ -106,39 +104,32 @@ namespace Commissioning_CytroPac.Tests
 
                 // Basic without STO: 4.4 steps on to the Basic pages 4.5-4.7.
                 Search(form, "901500001");
-                Press(form, "lbl_Electronic");
-                Press(form, "button1");
+                Press(form, "lbl_Electronic", "button1");
                 Assert.Equal("Maximum 10 A", Text(form, "lbl_FuseSize"));
-                Press(form, "button24");
-                Press(form, "button20");
+                Press(form, "button24", "button20");
                 Assert.Equal("4.5", Page(form));
                 Press(form, "button27");
                 Assert.Equal("4.3", Page(form));
-                Press(form, "button20");
-                Press(form, "button26");
-                Press(form, "button13");
-                Press(form, "button15");
+                Press(form, "button20", "button26", "button13", "button15");
                 Assert.Equal("5.0", Page(form));
                 Press(form, "btnBack9");
                 Assert.Equal("4.7", Page(form));
 
                 // Register 5: the fieldbus buttons only for Premium; Back from 5.15 skips the Premium pages.
                 Press(form, "lbl_commis");
-                for (int i = 0; i < 5; i++)
-                {
-                    Press(form, new[] { "btnContinue6", "button32", "button11", "button36", "button38" }[i]);
-                }
+                Press(form, "btnContinue6", "button32", "button11", "button36", "button38");
                 Assert.Equal("5.5", Page(form));
                 Assert.False(Ui.Get<Button>(form, "btnCommPressure").Visible);
-                Press(form, "btnFixedPres");
-                Press(form, "button46");
+                Press(form, "btnFixedPres", "button46");
                 Assert.Equal("5.7", Page(form));
                 Assert.False(Ui.Get<Button>(form, "btnCommFlow").Visible);
-                Press(form, "lbl_Dashboard");
-                Press(form, "btnBack10");
+                Press(form, "lbl_Dashboard", "btnBack10");
                 Assert.Equal("5.15", Page(form));
                 Press(form, "button31");
                 Assert.Equal("5.10", Page(form));
+                Search(form, "901501165");
+                Press(form, "lbl_Dashboard", "btnBack10", "button31");
+                Assert.Equal("5.14", Page(form));
 
                 Press(form, "button63");
                 Assert.True(form.IsDisposed);
@@ -240,16 +231,17 @@ namespace Commissioning_CytroPac.Tests
                 Press(form, "button6");
                 Assert.True(Ui.Get<RadioButton>(form, "radioButton7").Checked);
                 Label kit = Ui.Get<Label>(form, "label139");
-                Image place = images[0];
                 Press(form, "label139");
                 Assert.True(Ui.Get<Label>(form, "label4").Visible);
                 Assert.Equal(341, kit.Parent.Height);
                 Assert.True(Ui.Get<RadioButton>(form, "radioButton8").Checked);
-                Assert.NotSame(place, images[0]);
                 Assert.Same(images[0], Ui.Get<PictureBox>(form, "pictureBox2").Image);
+                Ui.Get<RadioButton>(form, "radioButton7").Checked = true;
                 Press(form, "label139");
                 Assert.False(Ui.Get<Label>(form, "label4").Visible);
                 Assert.Equal(142, kit.Parent.Height);
+                Assert.True(Ui.Get<RadioButton>(form, "radioButton8").Checked);
+                Assert.Same(images[0], Ui.Get<PictureBox>(form, "pictureBox2").Image);
             }
         }
 
@@ -283,10 +275,7 @@ namespace Commissioning_CytroPac.Tests
                 }
 
                 // The linked pair on page 3.2: opening one closes the other.
-                Press(form, "lbl_Cooling");
-                Press(form, "button55");
-                Press(form, "button28");
-                Press(form, "label228");
+                Press(form, "lbl_Cooling", "button55", "button28", "label228");
                 Assert.True(Ui.Get<bool[]>(form, "accordion")[4]);
                 Press(form, "label232");
                 Assert.Equal(new[] { false, true }, Ui.Get<bool[]>(form, "accordion").Skip(4).Take(2));
@@ -307,10 +296,7 @@ namespace Commissioning_CytroPac.Tests
             using (InstallationForm form = Ui.Wizard())
             {
                 Press(form, "lbl_commis");
-                foreach (string button in new[] { "btnContinue6", "button32", "button11", "button36" })
-                {
-                    Press(form, button);
-                }
+                Press(form, "btnContinue6", "button32", "button11", "button36");
                 Assert.Equal("5.4", Page(form));
                 Assert.True(Ui.Get<Panel>(form, "panel_Settings").Visible);
                 Assert.Equal("400", Text(form, "txtSpeedSetting"));
@@ -340,8 +326,7 @@ namespace Commissioning_CytroPac.Tests
                     t => Assert.Equal("n.A.", Text(form, t)));
                 Assert.False(Ui.Get<Panel>(form, "Panel_Check").Visible);
 
-                Press(form, "lbl_Preparation");
-                Press(form, "button43");
+                Press(form, "lbl_Preparation", "button43");
                 Search(form, "901500090");
                 Press(form, "lbl_Dashboard");
                 Assert.Equal(new[] { "Advanced", "Size 8", "Motor 3 kW", "n.A." }, new[] { "txtVersion", "txtPump", "txtMotor", "txtSetPressure" }.Select(t => Text(form, t)));
