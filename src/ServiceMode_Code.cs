@@ -506,7 +506,7 @@ namespace Commissioning_CytroPac
                 }
                 else if (panelSleep.Visible == true)
                 {
-                    ReadSoftStartPara();
+                    ReadSleepPara();
                 }
                 #endregion
                 // Polling stopped in TextBox_Enter starts again here after every path, including

@@ -196,6 +196,9 @@ namespace Commissioning_CytroPac.Tests
                 Assert.Equal("5,0", Text(form, "txtE5_19"));
                 Leave(form, "txtE5_15", "0,5");
                 Assert.True(drive.Saw("write 1076.115 = 50"));
+                Leave(form, "txtE5_19", "7,5");
+                Assert.True(drive.Saw("write 1076.119 = 75"));
+                Assert.Equal("7,5", Text(form, "txtE5_192"));
                 Ui.Click(form, "button3_Click");
                 Assert.Equal("Switch to Text", Text(form, "btnSwitchSleep"));
                 form.Close();
