@@ -18,12 +18,14 @@ namespace Commissioning_CytroPac
             MaximizeBox = false;
             MinimizeBox = false;
             Label lblHeader = new Label { Text = header, AutoSize = true, Font = new Font(Font, FontStyle.Bold), Location = new Point(12, 12) };
-            Label lblContent = new Label { Text = content, AutoSize = true, MaximumSize = new Size(500, 0), Location = new Point(12, 40) };
+            Label lblContent = new Label { Text = content, Location = new Point(12, 40) };
+            // Sized to the wrapped text: Mono's AutoSize leaves the wrapped lines out of the height.
+            lblContent.Size = lblContent.GetPreferredSize(new Size(500, 0));
             Button btnOK = new Button { Text = "OK", DialogResult = DialogResult.OK };
             btnOK.Click += (sender, e) => Close();
             Controls.Add(lblHeader);
             Controls.Add(lblContent);
-            btnOK.Location = new Point(12, lblContent.Top + lblContent.PreferredSize.Height + 12);
+            btnOK.Location = new Point(12, lblContent.Bottom + 12);
             Controls.Add(btnOK);
             AcceptButton = btnOK;
             Padding = new Padding(0, 0, 12, 12);

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -33,7 +34,8 @@ namespace Commissioning_CytroPac.Tests
 
         public static void Click(object form, string handler) => Call(form, handler, form, EventArgs.Empty);
 
-        /// <summary>Runs action; every dialog it opens is read and closed. Returns caption and text of each.</summary>
+        /// <summary>Runs action; every dialog it opens is read and closed. Returns caption and text of each,
+        /// led by "Cut off: " where a label of the dialog is lower than its wrapped text needs.</summary>
         public static List<string> Dialogs(Form owner, Action action)
         {
             var seen = new List<string>();
@@ -46,7 +48,8 @@ namespace Commissioning_CytroPac.Tests
                     {
                         continue;
                     }
-                    seen.Add(form.Text + "|" + string.Join("|", Texts(form)));
+                    bool cut = form.Controls.OfType<Label>().Any(l => l.Height < l.GetPreferredSize(new Size(l.Width, 0)).Height);
+                    seen.Add((cut ? "Cut off: " : "") + form.Text + "|" + string.Join("|", Texts(form)));
                     form.Close();
                 }
             };
