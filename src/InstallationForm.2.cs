@@ -479,8 +479,8 @@ namespace Commissioning_CytroPac
             {
                 if (tBox_Status.Text.Contains("Connected"))
                 {
-                    // Polling is paused for these requests and started again at the end. Because
-                    // the catch is empty, the timer is restarted even when a read throws.
+                    // Polling is paused for these requests and started again at the end, even
+                    // when a read throws; the catch then shows the error label.
                     timer_ReadingPara.Stop();
                     try
                     {
@@ -585,7 +585,8 @@ namespace Commissioning_CytroPac
                     }
                     catch
                     {
-
+                        // The values could not be read, so the boxes do not show the drive's.
+                        lblErrorSleep.Visible = true;
                     }
                     timer_ReadingPara.Start();
                 }
@@ -709,7 +710,8 @@ namespace Commissioning_CytroPac
                         }
                         catch
                         {
-
+                            // A failed request must not leave the polling stopped.
+                            timer_ReadingPara.Start();
                         }
                     }
                 }

@@ -120,9 +120,9 @@ namespace Commissioning_CytroPac
                 try
                 {
                     // Character 5 of the nine digits selects the base number. '1' means STO and
-                    // '0' means no STO. Any other digit switches to type-code entry and leaves
-                    // MatNrInt at its previous value. Example: "901501001" has '1' at index 5, so
-                    // it becomes MatNrInt 0 with STO.
+                    // '0' means no STO. Any other digit switches to type-code entry; then nothing
+                    // is searched and the explanations are cleared. Example: "901501001" has '1'
+                    // at index 5, so it becomes MatNrInt 0 with STO.
                     char[] CheckSto = MatNrString0.ToCharArray();      //Check if STO available and subtract the matching base number.
                     if (CheckSto[5].ToString() == "1")
                     {
@@ -156,7 +156,7 @@ namespace Commissioning_CytroPac
                     // combinations beyond that count are never reached. Once a sum matches, the
                     // indices stop advancing, and the remaining passes keep showing the same
                     // combination.
-                    for (int i = 0; i < 227; i++)
+                    for (int i = 0; i < 227 && STOFunc != null; i++)
                     {
                         int sum = (MatNr1[n1] + MatNr2[n2] + MatNr3[n3] + MatNr4[n4]); //Add up the step values. 
                         if (sum == MatNrInt)                                          //If step values equals the wanted material number search for correct explanation in array
@@ -299,7 +299,7 @@ namespace Commissioning_CytroPac
                     char[] BlankDetection = MatNrString0.ToCharArray();
                     // This also clears a successful match whenever the input has eight or fewer
                     // characters. Only nine-digit strings keep their explanation.
-                    if (BlankDetection.Length <= 8)     //If nothing found clear the explanations. Needed to ensure that there are no explanation displayed until a new material number has been entered.
+                    if (BlankDetection.Length <= 8 || STOFunc == null)     //If nothing found clear the explanations. Needed to ensure that there are no explanation displayed until a new material number has been entered.
                     {
                         lblMatExpl4.Text = " ";
                         lblMatExpl3.Text = " ";
@@ -612,8 +612,8 @@ namespace Commissioning_CytroPac
                 y1 = accLabel.Height;//Größe LBL Text
                 y3 = y1 + 70;
                 labeli.Parent.Height = y3;//große Panel 59 into 130
-                 // y2 is a single field that keeps the outer height from before the latest
-                 // expansion. Any collapse restores that value, whichever accordion set it.
+                 // y2 keeps the outer height from before this expansion. A collapse takes this
+                 // accordion's growth (its text height + 20) off again, so others stay open.
                  y2 = labeli.Parent.Parent.Height;//455-Height into ?-Heigth
                 y3 = y2 + y3 - 50;
                 labeli.Parent.Parent.Height = y3;
@@ -648,7 +648,7 @@ namespace Commissioning_CytroPac
             else
             {
                 labeli.Parent.Height = 50;
-                labeli.Parent.Parent.Height = y2;
+                labeli.Parent.Parent.Height -= accLabel.Height + 20;
                 accAngel.Text = "˅";
                 accordion[acc] = false;
                 if (accLabel == label230)
@@ -757,9 +757,15 @@ namespace Commissioning_CytroPac
                 //Following lines are to ensure that the drive starts.
                 for (int i = 0; i < 5; i++)
                 {
-                    // Convert.ToInt32 throws on empty or non-numeric text in txtrpm, and nothing
-                    // here catches it. At most five extra run commands are sent while the shown
-                    // speed stays under 50.
+                    // Each pass reads the rotor speed (P-0-1058.0.111) into txtrpm, as polling is
+                    // stopped; without a reply it reads 0. At most five extra run commands are
+                    // sent while it stays under 50.
+                    BuildReadProtocol(1058, 111, 10);
+                    readlistvalue[readlistint2] = 0;
+                    port.Write(transfer2, 0, transfer2.Length);
+                    System.Threading.Thread.Sleep(100);
+                    ReadIncomingProtocols(true, false);
+                    txtrpm.Text = readlistvalue[readlistint2].ToString();
                     int rpm = System.Convert.ToInt32(txtrpm.Text);
                     if (rpm < 50)     //If drive's speed is under 50, there has been an error. Therefore the drive is run again.
                     {
@@ -1052,21 +1058,26 @@ namespace Commissioning_CytroPac
         private void Connect()
         {
             // Ports are tried in COMPorts order at 115200 baud, 8 data bits, even parity, one stop
-            // bit. The first port that opens is kept without checking what device it is.
+            // bit. The first port that opens and on which a drive answers a read is kept.
             foreach (string portsname in COMPorts)
             {
                 try
                 {
                     port = new System.IO.Ports.SerialPort(portsname, 115200, System.IO.Ports.Parity.Even, 8, System.IO.Ports.StopBits.One);
                     port.Open();
+                    BuildReadProtocol(1090, 105, 10);
+                    if (!Protocol.DriveAnswers(port, transfer2))
+                    {
+                        port.Close();
+                        continue;
+                    }
                 }
-                catch { continue; }
+                catch { port.Close(); continue; }
                 break;
             }
 
-            // Failure is decided only by the kept port's name. Any port other than COM15 counts as
-            // connected.
-            if (port.PortName.ToString() == "COM15")
+            // Failure is decided by the kept port: none was kept when the last one tried is closed.
+            if (!port.IsOpen)
             {
                 timer_connect.Stop();
                 label182.Text = "Connect";

@@ -590,7 +590,31 @@ namespace Commissioning_CytroPac
             else
             {
                 // The reading timer is restarted only after the port has been reopened.
-                port.Open();
+                try
+                {
+                    if (!port.IsOpen)
+                    {
+                        port.Open();
+                    }
+                }
+                catch
+                {
+                    // The drive is not back on this port: the wizard shows itself disconnected,
+                    // and Connect (page 5.2) looks for the drive again.
+                    timer_reconnect.Stop();
+                    tBox_Status.Text = "Not connected";
+                    tBox_Status2.Text = "";
+                    Panel_Status.BackColor = Color.FromArgb(223, 0, 36);
+                    label168.Text = "Not connected";
+                    label182.Text = "Connect";
+                    label182.Enabled = true;
+                    label182.BackColor = Color.FromArgb(223, 0, 36);
+                    label182.ForeColor = Color.White;
+                    btnReboot.Enabled = true;
+                    btnReboot.Text = "Reboot Drive";
+                    System.Windows.Forms.MessageBox.Show("Unable to reconnect to the drive. Please make sure that it is connected and switched on, then connect again.");
+                    return;
+                }
                 try
                 {
                     timer_ReadingPara.Start();

@@ -27,7 +27,7 @@ namespace Commissioning_CytroPac
             string dttoday = System.DateTime.Now.ToShortDateString();
 
             // Append Time to the file name 
-            date = "hh-mm-ss";
+            date = "HH-mm-ss";
             string timeToday = System.DateTime.Now.ToString(date);
 
             //local path to save image

@@ -28,6 +28,18 @@ namespace Commissioning_CytroPac
             return tags;
         }
 
+        /// <summary>
+        /// Sends request, a read frame, on the open port and tells whether a drive answers it within
+        /// 100 ms: a reply of 18 bytes with the drive as sender (80 7F at bytes 6 and 7).
+        /// </summary>
+        public static bool DriveAnswers(System.IO.Ports.SerialPort port, byte[] request)
+        {
+            port.Write(request, 0, request.Length);
+            System.Threading.Thread.Sleep(100);
+            byte[] reply = new byte[18];
+            return port.BytesToRead >= reply.Length && port.Read(reply, 0, reply.Length) == reply.Length && reply[6] == 0x80 && reply[7] == 0x7F;
+        }
+
         /// <summary>Fills frame (18 bytes) in place, so arrays that share it see the new frame.</summary>
         public static void Fill(byte[] frame, byte tag, byte[] marker, int parameter, int sub, int length, int value)
         {

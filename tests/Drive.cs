@@ -17,6 +17,7 @@ namespace Commissioning_CytroPac.Tests
     {
         private readonly Process socat;
         private readonly Process drive;
+        private Process silent;
         private readonly string before = Environment.CurrentDirectory;
         private readonly List<string> lines = new List<string>();
 
@@ -44,6 +45,17 @@ namespace Commissioning_CytroPac.Tests
         {
             var info = new ProcessStartInfo(file, arguments) { UseShellExecute = false, RedirectStandardInput = true, RedirectStandardOutput = true };
             return Process.Start(info);
+        }
+
+        /// <summary>Moves the stand-in's link from COM3 to port, and puts on COM1 a pty that never answers.</summary>
+        public void Elsewhere(string port)
+        {
+            File.Move("COM3", port);
+            silent = Start("socat", $"pty,raw,echo=0,link={Environment.CurrentDirectory}/COM1 pty,raw,echo=0,link={Environment.CurrentDirectory}/silent.tty");
+            for (int i = 0; i < 50 && !File.Exists("COM1"); i++)
+            {
+                Thread.Sleep(50);
+            }
         }
 
         /// <summary>A line for the stand-in's standard input, such as "error 2".</summary>
@@ -83,7 +95,7 @@ namespace Commissioning_CytroPac.Tests
         public void Dispose()
         {
             Environment.CurrentDirectory = before;
-            foreach (Process process in new[] { drive, socat })
+            foreach (Process process in new[] { drive, socat, silent }.Where(p => p != null))
             {
                 try { process.Kill(); } catch (InvalidOperationException) { }
             }

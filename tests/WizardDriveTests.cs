@@ -132,6 +132,16 @@ namespace Commissioning_CytroPac.Tests
                 Assert.Equal(Color.FromArgb(251, 176, 52), Ui.Get<Panel>(form, "Panel_Status").BackColor);
                 form.Close();
             }
+            // A port that opens but does not answer is passed over, and the drive is found on COM15.
+            using (var drive = new Drive())
+            using (InstallationForm form = Ui.Wizard())
+            {
+                drive.Elsewhere("COM15");
+                Go(form, 5, 2);
+                Assert.Contains(Ui.Dialogs(form, () => Press(form, "label182")), d => d.Contains("Succesfull with port COM15"));
+                Assert.Equal("1000", Text(form, "label206"));
+                form.Close();
+            }
         }
 
         [Fact]
@@ -281,6 +291,15 @@ namespace Commissioning_CytroPac.Tests
                 var dialogs = Ui.Dialogs(form, () => Again(form));
                 Assert.Contains(dialogs, d => d.Contains("no Ethernet interface"));
                 Assert.Equal(Red, Ui.Get<Panel>(form, "Panel_Nothing").BackColor);
+
+                // A request that fails on the page leaves the status polling running.
+                SerialPort port = Ui.Get<SerialPort>(form, "port");
+                port.Close();
+                Again(form);
+                port.Open();
+                drive.Send("error 2");
+                Drive.Wait(600);
+                Assert.Equal("Connected - Error", Text(form, "tBox_Status"));
                 form.Close();
             }
         }
@@ -317,6 +336,15 @@ namespace Commissioning_CytroPac.Tests
                 Press(form, "btnReboot");
                 Answer("Yes", () => Press(form, "button34"));
                 Assert.Equal(new[] { 5, 14 }, Index(form));
+
+                // The drive is not back on its port when the wait ends: the wizard disconnects.
+                Ui.Get<Timer>(form, "timer_reconnect").Stop();
+                Ui.Get<SerialPort>(form, "port").PortName = "COM9";
+                var failed = Ui.Dialogs(form, () => { for (int i = 0; i < 16; i++) Ui.Click(form, "timer_reconnect_Tick"); });
+                Assert.Contains(failed, d => d.Contains("Unable to reconnect"));
+                Assert.Equal("Not connected", Text(form, "tBox_Status"));
+                Assert.Equal("Connect", Text(form, "label182"));
+                Assert.True(Ui.Get<Button>(form, "btnReboot").Enabled);
                 form.Close();
             }
         }

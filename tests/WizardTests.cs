@@ -162,6 +162,7 @@ namespace Commissioning_CytroPac.Tests
                 // Unknown: the message, and the type code entry opens.
                 var dialogs = Ui.Dialogs(form, () => Search(form, "901502001"));
                 Assert.Contains(dialogs, d => d.Contains("not in the list of standard Material numbers"));
+                Assert.All(expl, l => Assert.Equal(" ", Text(form, l)));
                 Assert.True(Ui.Get<Panel>(form, "panelTypeCode").Visible);
                 Assert.False(Ui.Get<Panel>(form, "panelMaterialNumber").Visible);
                 Assert.Null(Ui.Get<bool?>(form, "STOFunc"));
