@@ -159,8 +159,8 @@ namespace Commissioning_CytroPac
 
             lblFlowSetpoint.Text = "Flow Setpoint:";
             // Change breadcrumbs
-            pBoxBreadPressure1.Image = Properties.Resources.Breadcrumb_true;
-            pBoxBreadPressure2.Image = Properties.Resources.Breadcrumb_false;
+            pBoxBreadFlow1.Image = Properties.Resources.Breadcrumb_true;
+            pBoxBreadFlow2.Image = Properties.Resources.Breadcrumb_false;
         }
 
         // Define panel to be shown for 'Fixed flow'
@@ -500,9 +500,23 @@ namespace Commissioning_CytroPac
             {
                 // Open is only called when the port is closed, because opening an already open
                 // SerialPort throws.
-                if (!port.IsOpen)
+                try
                 {
-                    port.Open();
+                    if (!port.IsOpen)
+                    {
+                        port.Open();
+                    }
+                }
+                catch
+                {
+                    // The drive is not back on this port: the window disconnects, and CONNECT
+                    // looks for it again.
+                    timer_reconnect.Stop();
+                    Disconnect();
+                    btnReboot.Enabled = true;
+                    btnReboot.Text = "Reboot Drive";
+                    System.Windows.Forms.MessageBox.Show("Unable to reconnect to the EFC. Please make sure that the CytroPac is connected and switched on, then connect again.");
+                    return;
                 }
 
                 try

@@ -443,10 +443,17 @@ namespace Commissioning_CytroPac
 			BuildWriteProtocol(1053, 120, 129);
 			runCommand = writetransfer;
 			port.Write(runCommand, 0, runCommand.Length);
-			// Resends command 129 up to five times while the displayed speed is below 50, and
-			// stops as soon as it reads 50 or more. Convert throws if txtrpm is not an integer.
+			// Resends command 129 up to five times while the speed is below 50, and stops as soon
+			// as it reads 50 or more. Each pass reads the rotor speed (P-0-1058.0.111) into txtrpm
+			// first, as polling is stopped; without a reply it reads 0.
 			for (int i = 0; i < 5; i++)
 			{
+				BuildReadProtocol(1058, 111, 10);
+				readlistvalue[readlistint2] = 0;
+				port.Write(transfer2, 0, transfer2.Length);
+				System.Threading.Thread.Sleep(100);
+				ReadIncomingProtocols(ignore: true);
+				txtrpm.Text = readlistvalue[readlistint2].ToString();
 				int num = Convert.ToInt32(txtrpm.Text);
 				if (num < 50)
 				{
@@ -672,6 +679,8 @@ namespace Commissioning_CytroPac
 				// earlier lookup then cannot match this one.
 				individInt++;
 				readliststring[readlistint2] = "Individual" + individInt;
+				// Without a reply the slot keeps 4097, which shows as not available.
+				readlistvalue[readlistint2] = 4097;
 				ReadIncomingProtocols(ignore: true);
 				port.Write(transfer2, 0, transfer2.Length);
 				ReadIncomingProtocols(ignore: true);

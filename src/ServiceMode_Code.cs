@@ -186,7 +186,7 @@ namespace Commissioning_CytroPac
                                 if (transferdata[i1] == 127)
                                 {
                                     // The byte after the marker is matched against readlistbyte;
-                                    // the slot it matches at receives the value.
+                                    // the first slot it matches at receives the value.
                                     for (int j = 0; j < readlistbyte.Length; j++)
                                     {
                                         if (readlistbyte[j] == transferdata[i])
@@ -199,6 +199,7 @@ namespace Commissioning_CytroPac
                                             i = i + 4;
                                             ReadProto = (256 * transferdata[ikomp] + transferdata[i]);
                                             readlistvalue[j] = ReadProto;
+                                            break;
                                         }
                                     }
                                 }
@@ -492,6 +493,7 @@ namespace Commissioning_CytroPac
                 }
                 else if (panelFlow.Visible == true)
                 {
+                    ReadFlow();
                 }
                 else if (panelInput.Visible == true)
                 {
@@ -541,23 +543,25 @@ namespace Commissioning_CytroPac
                     val = val.Replace(".", ",");
                 }
                 string temp = "";
-                double dbval = Convert.ToDouble(val);
+                // The comma is the decimal separator whatever the culture of the machine.
+                System.Globalization.CultureInfo comma = System.Globalization.CultureInfo.GetCultureInfo("de-DE");
+                double dbval = Convert.ToDouble(val, comma);
                 Boolean DecNumber = false;
                 if (decinumb == 3)
                 {                    
                     // Formatting fixes the digit count before the comma is removed, e.g. 3
                     // decimals turns "2" into "2,000" and then "2000".
-                    temp = dbval.ToString("0.000");
+                    temp = dbval.ToString("0.000", comma);
                     DecNumber = true;
                 }
                 else if (decinumb == 2)
                 {                    
-                    temp = dbval.ToString("0.00");
+                    temp = dbval.ToString("0.00", comma);
                     DecNumber = true;
                 }
                 else if (decinumb == 1)
                 {                    
-                    temp = dbval.ToString("0.0");
+                    temp = dbval.ToString("0.0", comma);
                     DecNumber = true;
                 }
                 else

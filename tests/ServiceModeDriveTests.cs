@@ -1,7 +1,9 @@
 using System;
 using System.Drawing;
+using System.Globalization;
 using System.IO.Ports;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -36,6 +38,16 @@ namespace Commissioning_CytroPac.Tests
                 Ui.Click(form, "button1_Click");
                 Assert.Equal("Not connected", Text(form, "tBox_Status"));
                 Assert.False(Ui.Get<SerialPort>(form, "port").IsOpen);
+            }
+            // A port that opens but does not answer is passed over, and the drive is found on COM15.
+            using (var drive = new Drive())
+            {
+                drive.Elsewhere("COM15");
+                using (ServiceMode form = Connected())
+                {
+                    Assert.Equal("Port COM15", Text(form, "tBox_Status2"));
+                    Assert.Equal("100", Text(form, "txtStartPressure"));
+                }
             }
         }
 
@@ -75,6 +87,19 @@ namespace Commissioning_CytroPac.Tests
                 var dialogs = Ui.Dialogs(form, () => Leave(form, "txtStartSpeed", "abc"));
                 Assert.Contains(dialogs, d => d.Contains("Unable to convert value"));
                 Assert.DoesNotContain(drive.Lines, l => l.StartsWith("write 1090.112"));
+
+                // Where the culture's decimal separator is a dot, a decimal is still written.
+                CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+                try
+                {
+                    Assert.Empty(Ui.Dialogs(form, () => Leave(form, "txtStartPressure", "13.5")));
+                }
+                finally
+                {
+                    Thread.CurrentThread.CurrentCulture = culture;
+                }
+                Assert.True(drive.Saw("write 1090.105 = 135"));
                 form.Close();
             }
         }
@@ -116,6 +141,11 @@ namespace Commissioning_CytroPac.Tests
                 Drive.Wait(100);
                 Assert.DoesNotContain(drive.Lines.Skip(requests), l => l.Contains(".1"));
                 Ui.Get<TextBox>(form, "txtIndParaname").Text = "F0.50";
+                Assert.Equal("n.A.", Text(form, "txtIndParavalue"));
+
+                // While the drive restarts it does not answer: the value is not available.
+                Ui.Click(form, "btnReboot_Click");
+                Ui.Get<TextBox>(form, "txtIndParaname").Text = "F3.13";
                 Assert.Equal("n.A.", Text(form, "txtIndParavalue"));
                 form.Close();
             }
@@ -228,6 +258,18 @@ namespace Commissioning_CytroPac.Tests
                 Assert.True(Ui.Get<Button>(form, "btnReboot").Enabled);
                 Drive.Wait(600);
                 Assert.Equal("Connected", Text(form, "tBox_Status"));
+
+                // The drive is not back on its port when the wait ends: the window disconnects.
+                Ui.Click(form, "btnReboot_Click");
+                Ui.Get<System.Windows.Forms.Timer>(form, "timer_reconnect").Stop();
+                SerialPort port = Ui.Get<SerialPort>(form, "port");
+                port.Close();
+                port.PortName = "COM9";
+                var failed = Ui.Dialogs(form, () => { for (int i = 0; i < 21; i++) Ui.Click(form, "timer_reconnect_Tick"); });
+                Assert.Contains(failed, d => d.Contains("Unable to reconnect"));
+                Assert.Equal("Not connected", Text(form, "tBox_Status"));
+                Assert.Equal("CONNECT", Text(form, "btnConnect"));
+                Assert.True(Ui.Get<Button>(form, "btnReboot").Enabled);
                 form.Close();
             }
         }
