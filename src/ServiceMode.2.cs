@@ -506,6 +506,9 @@ namespace Commissioning_CytroPac
                     {
                         port.Open();
                     }
+                    // Bytes left from before the reboot are dropped. Where the adapter has gone,
+                    // the port stays open but this throws.
+                    port.DiscardInBuffer();
                 }
                 catch
                 {

@@ -450,6 +450,7 @@ namespace Commissioning_CytroPac
 			{
 				BuildReadProtocol(1058, 111, 10);
 				readlistvalue[readlistint2] = 0;
+				ReadIncomingProtocols(ignore: true);
 				port.Write(transfer2, 0, transfer2.Length);
 				System.Threading.Thread.Sleep(100);
 				ReadIncomingProtocols(ignore: true);

@@ -58,6 +58,14 @@ namespace Commissioning_CytroPac.Tests
             }
         }
 
+        /// <summary>Takes the pty pair away, as when the drive's USB adapter is unplugged.</summary>
+        public void Unplug()
+        {
+            socat.Kill();
+            socat.WaitForExit();
+            File.Delete("COM3");
+        }
+
         /// <summary>A line for the stand-in's standard input, such as "error 2".</summary>
         public void Send(string line)
         {

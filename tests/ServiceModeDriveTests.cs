@@ -262,9 +262,7 @@ namespace Commissioning_CytroPac.Tests
                 // The drive is not back on its port when the wait ends: the window disconnects.
                 Ui.Click(form, "btnReboot_Click");
                 Ui.Get<System.Windows.Forms.Timer>(form, "timer_reconnect").Stop();
-                SerialPort port = Ui.Get<SerialPort>(form, "port");
-                port.Close();
-                port.PortName = "COM9";
+                drive.Unplug();
                 var failed = Ui.Dialogs(form, () => { for (int i = 0; i < 21; i++) Ui.Click(form, "timer_reconnect_Tick"); });
                 Assert.Contains(failed, d => d.Contains("Unable to reconnect"));
                 Assert.Equal("Not connected", Text(form, "tBox_Status"));

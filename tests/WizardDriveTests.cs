@@ -339,7 +339,7 @@ namespace Commissioning_CytroPac.Tests
 
                 // The drive is not back on its port when the wait ends: the wizard disconnects.
                 Ui.Get<Timer>(form, "timer_reconnect").Stop();
-                Ui.Get<SerialPort>(form, "port").PortName = "COM9";
+                drive.Unplug();
                 var failed = Ui.Dialogs(form, () => { for (int i = 0; i < 16; i++) Ui.Click(form, "timer_reconnect_Tick"); });
                 Assert.Contains(failed, d => d.Contains("Unable to reconnect"));
                 Assert.Equal("Not connected", Text(form, "tBox_Status"));
