@@ -2,7 +2,7 @@ namespace Commissioning_CytroPac
 {
     public partial class ServiceMode
     {
-        private void InitializeComponentPart5()
+        private void InitializeFlowSelectionAndForm()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ServiceMode));
             // label49

@@ -17,16 +17,16 @@ namespace Commissioning_CytroPac
         /// Both pin combo boxes share one SelectedIndexChanged handler and list identical functions
         /// in identical order.
         /// </summary>
-        private void InitializeComponentPart3()
+        private void InitializeInputAndControllerPages()
         {
             // Ressourcen für Lokalisierung
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ServiceMode));
 
-            // TextBox_b 
+            // txtF3_13
             txtF3_13.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.TextBox_KeyPress);
             txtF3_13.Leave += new System.EventHandler(this.TextBox_Leave);
 
-            // TextBox_c
+            // txtF3_16
             this.txtF3_16.BackColor = System.Drawing.Color.White;
             this.txtF3_16.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.txtF3_16.Font = new System.Drawing.Font("Ixdalin Sans Medium", 20F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
@@ -43,7 +43,7 @@ namespace Commissioning_CytroPac
             this.txtF3_16.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.TextBox_KeyPress);
             this.txtF3_16.Leave += new System.EventHandler(this.TextBox_Leave);
 
-            // TextBox_d
+            // txtF3_19
             this.txtF3_19.BackColor = System.Drawing.Color.White;
             this.txtF3_19.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.txtF3_19.Font = new System.Drawing.Font("Ixdalin Sans Medium", 20F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
@@ -60,7 +60,7 @@ namespace Commissioning_CytroPac
             this.txtF3_19.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.TextBox_KeyPress);
             this.txtF3_19.Leave += new System.EventHandler(this.TextBox_Leave);
 
-            // TextBox_e
+            // txtE0_26
             this.txtE0_26.BackColor = System.Drawing.Color.White;
             this.txtE0_26.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.txtE0_26.Font = new System.Drawing.Font("Ixdalin Sans Medium", 20F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
@@ -77,7 +77,7 @@ namespace Commissioning_CytroPac
             this.txtE0_26.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.TextBox_KeyPress);
             this.txtE0_26.Leave += new System.EventHandler(this.TextBox_Leave);
 
-            // TextBox_f
+            // txtE0_27
             this.txtE0_27.BackColor = System.Drawing.Color.White;
             this.txtE0_27.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.txtE0_27.Font = new System.Drawing.Font("Ixdalin Sans Medium", 20F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
@@ -94,7 +94,7 @@ namespace Commissioning_CytroPac
             this.txtE0_27.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.TextBox_KeyPress);
             this.txtE0_27.Leave += new System.EventHandler(this.TextBox_Leave);
 
-            // TextBox_g
+            // txtF4_20
             this.txtF4_20.BackColor = System.Drawing.Color.Silver;
             this.txtF4_20.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.txtF4_20.Font = new System.Drawing.Font("Ixdalin Sans Medium", 20F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
@@ -111,7 +111,7 @@ namespace Commissioning_CytroPac
             this.txtF4_20.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.TextBox_KeyPress);
             this.txtF4_20.Leave += new System.EventHandler(this.TextBox_Leave);
 
-            // TextBox_h
+            // txtF4_21
             this.txtF4_21.BackColor = System.Drawing.Color.Silver;
             this.txtF4_21.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.txtF4_21.Font = new System.Drawing.Font("Ixdalin Sans Medium", 20F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
@@ -128,7 +128,7 @@ namespace Commissioning_CytroPac
             this.txtF4_21.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.TextBox_KeyPress);
             this.txtF4_21.Leave += new System.EventHandler(this.TextBox_Leave);
 
-            // TextBox_i
+            // txtF4_23
             this.txtF4_23.BackColor = System.Drawing.Color.Silver;
             this.txtF4_23.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.txtF4_23.Font = new System.Drawing.Font("Ixdalin Sans Medium", 20F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
@@ -145,7 +145,7 @@ namespace Commissioning_CytroPac
             this.txtF4_23.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.TextBox_KeyPress);
             this.txtF4_23.Leave += new System.EventHandler(this.TextBox_Leave);
 
-            // TextBox_j
+            // txtF4_25
             this.txtF4_25.BackColor = System.Drawing.Color.Silver;
             this.txtF4_25.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.txtF4_25.Font = new System.Drawing.Font("Ixdalin Sans Medium", 20F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
@@ -162,7 +162,7 @@ namespace Commissioning_CytroPac
             this.txtF4_25.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.TextBox_KeyPress);
             this.txtF4_25.Leave += new System.EventHandler(this.TextBox_Leave);
 
-            // TextBox_k
+            // txtE5_19
             this.txtE5_19.BackColor = System.Drawing.Color.Silver;
             this.txtE5_19.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.txtE5_19.Font = new System.Drawing.Font("Ixdalin Sans Medium", 20F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
@@ -179,7 +179,7 @@ namespace Commissioning_CytroPac
             this.txtE5_19.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.TextBox_KeyPress);
             this.txtE5_19.Leave += new System.EventHandler(this.TextBox_Leave);
 
-            // TextBox_l
+            // txtE5_15
             this.txtE5_15.BackColor = System.Drawing.Color.Silver;
             this.txtE5_15.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.txtE5_15.Font = new System.Drawing.Font("Ixdalin Sans Medium", 20F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
@@ -196,7 +196,7 @@ namespace Commissioning_CytroPac
             this.txtE5_15.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.TextBox_KeyPress);
             this.txtE5_15.Leave += new System.EventHandler(this.TextBox_Leave);
 
-            // TextBox_m
+            // txtE5_16
             this.txtE5_16.BackColor = System.Drawing.Color.Silver;
             this.txtE5_16.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.txtE5_16.Font = new System.Drawing.Font("Ixdalin Sans Medium", 20F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
@@ -213,7 +213,7 @@ namespace Commissioning_CytroPac
             this.txtE5_16.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.TextBox_KeyPress);
             this.txtE5_16.Leave += new System.EventHandler(this.TextBox_Leave);
 
-            // TextBox_n
+            // txtE5_192
             this.txtE5_192.BackColor = System.Drawing.Color.Silver;
             this.txtE5_192.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.txtE5_192.Font = new System.Drawing.Font("Ixdalin Sans Medium", 20F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
@@ -230,7 +230,7 @@ namespace Commissioning_CytroPac
             this.txtE5_192.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.TextBox_KeyPress);
             this.txtE5_192.Leave += new System.EventHandler(this.TextBox_Leave);
 
-            // TextBox_o
+            // txtE5_20
             this.txtE5_20.BackColor = System.Drawing.Color.Silver;
             this.txtE5_20.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.txtE5_20.Font = new System.Drawing.Font("Ixdalin Sans Medium", 20F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
@@ -247,7 +247,7 @@ namespace Commissioning_CytroPac
             this.txtE5_20.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.TextBox_KeyPress);
             this.txtE5_20.Leave += new System.EventHandler(this.TextBox_Leave);
 
-            // TextBox_p
+            // txtFlowCom1
             this.txtFlowCom1.BackColor = System.Drawing.Color.Silver;
             this.txtFlowCom1.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.txtFlowCom1.Font = new System.Drawing.Font("Ixdalin Sans Medium", 20F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
@@ -264,7 +264,7 @@ namespace Commissioning_CytroPac
             this.txtFlowCom1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.TextBox_KeyPress);
             this.txtFlowCom1.Leave += new System.EventHandler(this.TextBox_Leave);
 
-            // TextBox_q
+            // txtFlowCom0_1
             this.txtFlowCom0_1.BackColor = System.Drawing.Color.Silver;
             this.txtFlowCom0_1.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.txtFlowCom0_1.Font = new System.Drawing.Font("Ixdalin Sans Medium", 20F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);

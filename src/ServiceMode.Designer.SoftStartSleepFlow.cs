@@ -10,12 +10,12 @@ namespace Commissioning_CytroPac
 {
     public partial class ServiceMode : Form
     {
-        #region Designer Generated Code (InitializeComponent_Part4)
+        #region Soft start, sleep and flow page controls
 
         /// <summary>
         /// Value boxes are white panels framed by four 2-pixel border panels around a text box.
         /// </summary>
-        private void InitializeComponentPart4()
+        private void InitializeSoftStartSleepFlowPages()
         {
             panel61.Size = new System.Drawing.Size(2, 30);
             panel61.TabIndex = 67;

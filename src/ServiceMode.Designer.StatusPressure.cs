@@ -2,7 +2,7 @@ namespace Commissioning_CytroPac
 {
     public partial class ServiceMode
     {
-        private void InitializeComponentPart2()
+        private void InitializeStatusAndPressurePage()
         {
             // 
             // panel242

@@ -1200,10 +1200,10 @@ namespace Commissioning_CytroPac
             this.txtStartPressure.Enter += new System.EventHandler(this.TextBox_Enter);
             this.txtStartPressure.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.TextBox_KeyPress);
             this.txtStartPressure.Leave += new System.EventHandler(this.TextBox_Leave);
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
-            this.InitializeComponentPart5();
+            this.InitializeStatusAndPressurePage();
+            this.InitializeInputAndControllerPages();
+            this.InitializeSoftStartSleepFlowPages();
+            this.InitializeFlowSelectionAndForm();
         }
 
         #endregion
