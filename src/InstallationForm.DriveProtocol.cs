@@ -123,8 +123,7 @@ namespace Commissioning_CytroPac
                     int j = Array.IndexOf(readlistbyte, transferdata[i]);
                     if (transferdata[i - 2] == 128 && transferdata[i - 1] == 127 && j >= 0)
                     {
-                        ReadProto = 256 * transferdata[i + 5] + transferdata[i + 4];
-                        readlistvalue[j] = ReadProto;
+                        readlistvalue[j] = 256 * transferdata[i + 5] + transferdata[i + 4];
                         i = i + 4;
                     }
                 }
@@ -821,11 +820,8 @@ namespace Commissioning_CytroPac
         }
         private void button21_Click(object sender, EventArgs e)
         {
-            bool? sTOFunc = this.STOFunc;
-            bool flag = true;
-            // STOFunc true steps back one page; false or null steps back two. GetValueOrDefault
-            // gives false for null, and the HasValue test rules out null as well.
-            if (sTOFunc.GetValueOrDefault() == flag & sTOFunc.HasValue)
+            // STOFunc true steps back one page; false or null steps back two.
+            if (this.STOFunc == true)
             {
                 this.panelIndex.page--;
             }

@@ -59,41 +59,41 @@ namespace Commissioning_CytroPac
 			readliststring[readlistint2] = "P1091.0.110";
 			// Drains pending input before the first request goes out, so that input is not taken
 			// as the reply.
-			ReadIncomingProtocols(ignore: true);
+			ReadIncomingProtocols(explicitReads: true);
 			port.Write(transfer2, 0, transfer2.Length);
-			ReadIncomingProtocols(ignore: true);
+			ReadIncomingProtocols(explicitReads: true);
 			BuildReadProtocol(1091, 111, 10);
 			readliststring[readlistint2] = "P1091.0.111";
 			port.Write(transfer2, 0, transfer2.Length);
-			ReadIncomingProtocols(ignore: true);
+			ReadIncomingProtocols(explicitReads: true);
 			BuildReadProtocol(1091, 112, 10);
 			readliststring[readlistint2] = "P1091.0.112";
 			port.Write(transfer2, 0, transfer2.Length);
-			ReadIncomingProtocols(ignore: true);
+			ReadIncomingProtocols(explicitReads: true);
 			BuildReadProtocol(1091, 113, 10);
 			readliststring[readlistint2] = "P1091.0.113";
 			port.Write(transfer2, 0, transfer2.Length);
-			ReadIncomingProtocols(ignore: true);
+			ReadIncomingProtocols(explicitReads: true);
 			BuildReadProtocol(1091, 116, 10);
 			readliststring[readlistint2] = "P1091.0.116";
 			port.Write(transfer2, 0, transfer2.Length);
-			ReadIncomingProtocols(ignore: true);
+			ReadIncomingProtocols(explicitReads: true);
 			BuildReadProtocol(1091, 119, 10);
 			readliststring[readlistint2] = "P1091.0.119";
 			port.Write(transfer2, 0, transfer2.Length);
-			ReadIncomingProtocols(ignore: true);
+			ReadIncomingProtocols(explicitReads: true);
 			BuildReadProtocol(1074, 26, 10);
 			readliststring[readlistint2] = "P1074.0.26";
 			port.Write(transfer2, 0, transfer2.Length);
-			ReadIncomingProtocols(ignore: true);
+			ReadIncomingProtocols(explicitReads: true);
 			BuildReadProtocol(1074, 27, 10);
 			readliststring[readlistint2] = "P1074.0.27";
 			port.Write(transfer2, 0, transfer2.Length);
-			ReadIncomingProtocols(ignore: true);
+			ReadIncomingProtocols(explicitReads: true);
 			// Gives the last request time to answer before the final drain. Without the pause the
 			// last parameter may keep its blank tag and its box is not updated.
 			System.Threading.Thread.Sleep(100);
-			ReadIncomingProtocols(ignore: true);
+			ReadIncomingProtocols(explicitReads: true);
 			// Raw values are integers scaled by a fixed factor per parameter. For example, 1234
 			// shows as 12.34 for P1091.0.112, 1.234 for P1091.0.116 and 123.4 for P1074.0.26.
 			for (int j = 0; j < readliststring.Length; j++)
@@ -162,15 +162,15 @@ namespace Commissioning_CytroPac
 			}
 			BuildReadProtocol(1090, 105, 10);
 			readliststring[readlistint2] = "P1090.0.105";
-			ReadIncomingProtocols(ignore: true);
+			ReadIncomingProtocols(explicitReads: true);
 			port.Write(transfer2, 0, transfer2.Length);
-			ReadIncomingProtocols(ignore: true);
+			ReadIncomingProtocols(explicitReads: true);
 			BuildReadProtocol(1090, 112, 10);
 			readliststring[readlistint2] = "P1090.0.112";
 			port.Write(transfer2, 0, transfer2.Length);
-			ReadIncomingProtocols(ignore: true);
+			ReadIncomingProtocols(explicitReads: true);
 			System.Threading.Thread.Sleep(100);
-			ReadIncomingProtocols(ignore: true);
+			ReadIncomingProtocols(explicitReads: true);
 			for (int j = 0; j < readliststring.Length; j++)
 			{
 				if (readliststring[j] == "P1090.0.105")
@@ -219,23 +219,23 @@ namespace Commissioning_CytroPac
 			}
 			BuildReadProtocol(1092, 20, 10);
 			readliststring[readlistint2] = "P1092.0.20";
-			ReadIncomingProtocols(ignore: true);
+			ReadIncomingProtocols(explicitReads: true);
 			port.Write(transfer2, 0, transfer2.Length);
-			ReadIncomingProtocols(ignore: true);
+			ReadIncomingProtocols(explicitReads: true);
 			BuildReadProtocol(1092, 21, 10);
 			readliststring[readlistint2] = "P1092.0.21";
 			port.Write(transfer2, 0, transfer2.Length);
-			ReadIncomingProtocols(ignore: true);
+			ReadIncomingProtocols(explicitReads: true);
 			BuildReadProtocol(1092, 23, 10);
 			readliststring[readlistint2] = "P1092.0.23";
 			port.Write(transfer2, 0, transfer2.Length);
-			ReadIncomingProtocols(ignore: true);
+			ReadIncomingProtocols(explicitReads: true);
 			BuildReadProtocol(1092, 25, 10);
 			readliststring[readlistint2] = "P1092.0.25";
 			port.Write(transfer2, 0, transfer2.Length);
-			ReadIncomingProtocols(ignore: true);
+			ReadIncomingProtocols(explicitReads: true);
 			System.Threading.Thread.Sleep(100);
-			ReadIncomingProtocols(ignore: true);
+			ReadIncomingProtocols(explicitReads: true);
 			for (int j = 0; j < readliststring.Length; j++)
 			{
 				if (readliststring[j] == "P1092.0.20")
@@ -308,27 +308,27 @@ namespace Commissioning_CytroPac
 			}
 			BuildReadProtocol(1076, 119, 10);
 			readliststring[readlistint2] = "P1076.0.119";
-			ReadIncomingProtocols(ignore: true);
+			ReadIncomingProtocols(explicitReads: true);
 			port.Write(transfer2, 0, transfer2.Length);
-			ReadIncomingProtocols(ignore: true);
+			ReadIncomingProtocols(explicitReads: true);
 			BuildReadProtocol(1076, 115, 10);
 			readliststring[readlistint2] = "P1076.0.115";
 			port.Write(transfer2, 0, transfer2.Length);
-			ReadIncomingProtocols(ignore: true);
+			ReadIncomingProtocols(explicitReads: true);
 			BuildReadProtocol(1076, 116, 10);
 			readliststring[readlistint2] = "P1076.0.116";
 			port.Write(transfer2, 0, transfer2.Length);
-			ReadIncomingProtocols(ignore: true);
+			ReadIncomingProtocols(explicitReads: true);
 			BuildReadProtocol(1076, 120, 10);
 			readliststring[readlistint2] = "P1076.0.120";
 			port.Write(transfer2, 0, transfer2.Length);
-			ReadIncomingProtocols(ignore: true);
+			ReadIncomingProtocols(explicitReads: true);
 			BuildReadProtocol(1058, 81, 10);
 			readliststring[readlistint2] = "P1058.0.81";
 			port.Write(transfer2, 0, transfer2.Length);
-			ReadIncomingProtocols(ignore: true);
+			ReadIncomingProtocols(explicitReads: true);
 			System.Threading.Thread.Sleep(100);
-			ReadIncomingProtocols(ignore: true);
+			ReadIncomingProtocols(explicitReads: true);
 			for (int j = 0; j < readliststring.Length; j++)
 			{
 				if (readliststring[j] == "P1076.0.119")
@@ -450,10 +450,10 @@ namespace Commissioning_CytroPac
 			{
 				BuildReadProtocol(1058, 111, 10);
 				readlistvalue[readlistint2] = 0;
-				ReadIncomingProtocols(ignore: true);
+				ReadIncomingProtocols(explicitReads: true);
 				port.Write(transfer2, 0, transfer2.Length);
 				System.Threading.Thread.Sleep(100);
-				ReadIncomingProtocols(ignore: true);
+				ReadIncomingProtocols(explicitReads: true);
 				txtrpm.Text = readlistvalue[readlistint2].ToString();
 				int num = Convert.ToInt32(txtrpm.Text);
 				if (num < 50)
@@ -682,11 +682,11 @@ namespace Commissioning_CytroPac
 				readliststring[readlistint2] = "Individual" + individInt;
 				// Without a reply the slot keeps 4097, which shows as not available.
 				readlistvalue[readlistint2] = 4097;
-				ReadIncomingProtocols(ignore: true);
+				ReadIncomingProtocols(explicitReads: true);
 				port.Write(transfer2, 0, transfer2.Length);
-				ReadIncomingProtocols(ignore: true);
+				ReadIncomingProtocols(explicitReads: true);
 				System.Threading.Thread.Sleep(100);
-				ReadIncomingProtocols(ignore: true);
+				ReadIncomingProtocols(explicitReads: true);
 				for (int j = 0; j < readliststring.Length; j++)
 				{
 					if (readliststring[j] == "Individual" + individInt)

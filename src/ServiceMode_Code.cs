@@ -18,7 +18,7 @@ namespace Commissioning_CytroPac
     public partial class ServiceMode : Form
 
     {
-        private void ReadIncomingProtocols(bool ignore)
+        private void ReadIncomingProtocols(bool explicitReads)
         {
 
             // The buffer is sized to whatever is waiting on the port at this moment, so one call
@@ -29,7 +29,6 @@ namespace Commissioning_CytroPac
                 return;
             }
             byte[] transferdata = new byte[port.BytesToRead];
-            Array.Clear(transferdata, 0, transferdata.Length);
             port.Read(transferdata, 0, transferdata.Length);
 
 
@@ -41,9 +40,9 @@ namespace Commissioning_CytroPac
             {
                 // A frame whose first byte is zero is not parsed here; the method reads the port
                 // again with the same flag and then carries on with the old buffer.
-                if (transferdata[0].ToString() == "0")
+                if (transferdata[0] == 0)
                 {
-                    ReadIncomingProtocols(ignore);
+                    ReadIncomingProtocols(explicitReads);
                 }
 
                 // Byte 8 picks the kind of message: it is looked up in the five assi tables, and
@@ -97,17 +96,17 @@ namespace Commissioning_CytroPac
                     // Bytes 12 and 13 form a little-endian 16-bit value, e.g. 232 and 3 give 3 *
                     // 256 + 232 = 1000. Dividing by 10 turns 1000 into 100; this is integer
                     // division, so 1005 also shows as 100.
-                    int durchl = (256 * transferdata[13] + transferdata[12]);
-                    durchl = durchl / 10;
-                    txtPressure.Text = durchl.ToString();
+                    int pressure = (256 * transferdata[13] + transferdata[12]);
+                    pressure = pressure / 10;
+                    txtPressure.Text = pressure.ToString();
                     
                 }
                 else if (contains4)
                 {
                     // Speed uses the same little-endian pair with no scaling: bytes 12 = 220 and
                     // 13 = 5 show 1500.
-                    int drehz = (256 * transferdata[13] + transferdata[12]);
-                    txtrpm.Text = drehz.ToString();
+                    int speed = (256 * transferdata[13] + transferdata[12]);
+                    txtrpm.Text = speed.ToString();
                 }
                 else if (contains5)
                 {
@@ -171,19 +170,17 @@ namespace Commissioning_CytroPac
                 }
                 #endregion
             
-                else if (ignore)
+                else if (explicitReads)
                 {                   
                     // Parameter replies: the flag is true only for the explicit reads and false
                     // for the cyclic status frames. The scan starts at 2 because it looks back two
                     // bytes for the 128, 127 marker.
                     for (int i = 2; i < transferdata.Length; i++)
                     {
-                        int i1 = i - 1;
-                        int i2 = i - 2;
                         {
-                            if (transferdata[i2] == 128)
+                            if (transferdata[i - 2] == 128)
                             {
-                                if (transferdata[i1] == 127)
+                                if (transferdata[i - 1] == 127)
                                 {
                                     // The byte after the marker is matched against readlistbyte;
                                     // the first slot it matches at receives the value.
@@ -195,10 +192,8 @@ namespace Commissioning_CytroPac
                                             // id byte, e.g. 44 and 1 give 300. i jumps 4 ahead so
                                             // the bytes already used are not scanned again as a
                                             // new marker.
-                                            int ikomp = i + 5;
+                                            readlistvalue[j] = 256 * transferdata[i + 5] + transferdata[i + 4];
                                             i = i + 4;
-                                            ReadProto = (256 * transferdata[ikomp] + transferdata[i]);
-                                            readlistvalue[j] = ReadProto;
                                             break;
                                         }
                                     }
