@@ -456,7 +456,7 @@ namespace Commissioning_CytroPac
             this.CB_PinX5.Name = "CB_PinX5";
             this.CB_PinX5.Size = new System.Drawing.Size(395, 31);
             this.CB_PinX5.TabIndex = 227;
-            this.CB_PinX5.SelectedIndexChanged += new System.EventHandler(this.CB_PinX4_SelectedIndexChanged);
+            this.CB_PinX5.SelectedIndexChanged += new System.EventHandler(this.CB_Pin_SelectedIndexChanged);
             // 
             // panel131
             // 
@@ -586,7 +586,7 @@ namespace Commissioning_CytroPac
             this.CB_PinX4.Name = "CB_PinX4";
             this.CB_PinX4.Size = new System.Drawing.Size(395, 31);
             this.CB_PinX4.TabIndex = 93;
-            this.CB_PinX4.SelectedIndexChanged += new System.EventHandler(this.CB_PinX4_SelectedIndexChanged);
+            this.CB_PinX4.SelectedIndexChanged += new System.EventHandler(this.CB_Pin_SelectedIndexChanged);
             // 
             // panel198
             // 

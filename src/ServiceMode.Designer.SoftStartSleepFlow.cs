@@ -906,8 +906,8 @@ namespace Commissioning_CytroPac
             rbFlow1.TabIndex = 122;
             rbFlow1.TabStop = true;
             rbFlow1.UseVisualStyleBackColor = true;
-            rbFlow1.CheckedChanged += new System.EventHandler(rbFlow1_CheckedChanged);
-            rbFlow1.Click += new System.EventHandler(rbFlow1_CheckedChanged);
+            rbFlow1.CheckedChanged += new System.EventHandler(rbFlow_CheckedChanged);
+            rbFlow1.Click += new System.EventHandler(rbFlow_CheckedChanged);
             // 
             // rbFlow0
             // 
@@ -920,7 +920,7 @@ namespace Commissioning_CytroPac
             rbFlow0.TabIndex = 121;
             rbFlow0.TabStop = true;
             rbFlow0.UseVisualStyleBackColor = true;
-            rbFlow0.Click += new System.EventHandler(rbFlow1_CheckedChanged);
+            rbFlow0.Click += new System.EventHandler(rbFlow_CheckedChanged);
             // 
             // label39
             // 

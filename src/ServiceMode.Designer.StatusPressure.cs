@@ -466,7 +466,7 @@ namespace Commissioning_CytroPac
             this.rbPres3.TabIndex = 124;
             this.rbPres3.TabStop = true;
             this.rbPres3.UseVisualStyleBackColor = true;
-            this.rbPres3.Click += new System.EventHandler(this.rbPres_CheckedChanged);
+            this.rbPres3.Click += new System.EventHandler(this.rbPres_Click);
             // 
             // rbPres2
             // 
@@ -479,7 +479,7 @@ namespace Commissioning_CytroPac
             this.rbPres2.TabIndex = 123;
             this.rbPres2.TabStop = true;
             this.rbPres2.UseVisualStyleBackColor = true;
-            this.rbPres2.Click += new System.EventHandler(this.rbPres_CheckedChanged);
+            this.rbPres2.Click += new System.EventHandler(this.rbPres_Click);
             // 
             // rbPres1
             // 
@@ -492,7 +492,7 @@ namespace Commissioning_CytroPac
             this.rbPres1.TabIndex = 122;
             this.rbPres1.TabStop = true;
             this.rbPres1.UseVisualStyleBackColor = true;
-            this.rbPres1.Click += new System.EventHandler(this.rbPres_CheckedChanged);
+            this.rbPres1.Click += new System.EventHandler(this.rbPres_Click);
             // 
             // rbPres0
             // 
@@ -505,7 +505,7 @@ namespace Commissioning_CytroPac
             this.rbPres0.TabIndex = 121;
             this.rbPres0.TabStop = true;
             this.rbPres0.UseVisualStyleBackColor = true;
-            this.rbPres0.Click += new System.EventHandler(this.rbPres_CheckedChanged);
+            this.rbPres0.Click += new System.EventHandler(this.rbPres_Click);
             // 
             // label28
             // 

@@ -7,7 +7,7 @@ namespace Commissioning_CytroPac
 { 
     public partial class ServiceMode : Form
     {
-        private void rbPres_CheckedChanged(object sender, EventArgs e)
+        private void rbPres_Click(object sender, EventArgs e)
         {
             if(btnConnect.Text == "DISCONNECT")
             {
@@ -16,9 +16,9 @@ namespace Commissioning_CytroPac
                 // The last character of the control name is the setpoint number, so only a single
                 // trailing digit is supported; a name that does not end in a digit makes
                 // Convert.ToInt16 throw a FormatException.
-                string selectedValue = rb.Name.ToString();
-                string value2 = selectedValue.Substring(selectedValue.Length-1);
-                int value = Convert.ToInt16(value2);
+                string controlName = rb.Name;
+                string lastDigit = controlName.Substring(controlName.Length-1);
+                int value = Convert.ToInt16(lastDigit);
 
                 // Pause the cyclic parameter readings
                 timer_ReadingPara.Stop();
@@ -303,15 +303,15 @@ namespace Commissioning_CytroPac
                 timer_ReadingPara.Start();
             }
         } 
-        private void rbFlow1_CheckedChanged(object sender, EventArgs e)
+        private void rbFlow_CheckedChanged(object sender, EventArgs e)
         {
             if (btnConnect.Text == "DISCONNECT")
             {
                 // Take the selected setpoint number from the radio button name
                 RadioButton rb = sender as RadioButton;
-                string selectedValue = rb.Name.ToString();
-                string value2 = selectedValue.Substring(selectedValue.Length - 1);
-                int value = Convert.ToInt16(value2);
+                string controlName = rb.Name;
+                string lastDigit = controlName.Substring(controlName.Length - 1);
+                int value = Convert.ToInt16(lastDigit);
 
                 // Pause the cyclic parameter readings
                 timer_ReadingPara.Stop();
@@ -356,7 +356,7 @@ namespace Commissioning_CytroPac
 
         // Define what values to show when a field has been changed.
         // If the value is keypad, then keypad should be defined and the corresponding field set accordingly
-        private void CB_PinX4_SelectedIndexChanged(object sender, EventArgs e)
+        private void CB_Pin_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Stop reading Startup parameters
             timer_ReadingPara.Stop();
@@ -459,8 +459,7 @@ namespace Commissioning_CytroPac
                 // Reboot EFC
                 Array.Clear(transfer2, 0, transfer2.Length);
 
-                byte[] para = { 0x02, 0xe5, 0x0a, 0x0a, 0x08, 0x1c, 0x7f, 0x80, 0x2b, 0x3e, 0x80, 0x00, 0x1d, 0x84, 0x55, 0x00, 0x03, 0x00 };
-                transfer2 = para;
+                transfer2 = new byte[] { 0x02, 0xe5, 0x0a, 0x0a, 0x08, 0x1c, 0x7f, 0x80, Protocol.WriteTag, 0x3e, 0x80, 0x00, 0x1d, 0x84, 0x55, 0x00, 0x03, 0x00 };
                 // If the port is closed Write throws, and the catch below restores the button.
                 port.Write(transfer2, 0, transfer2.Length);
 

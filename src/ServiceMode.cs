@@ -383,11 +383,11 @@ namespace Commissioning_CytroPac
 			{
 				// The text is in bar and is sent in tenths, so 12.5 becomes 125. Convert throws on
 				// non-numeric text, and Convert.ToInt16 throws above 3276.7 bar.
-				double num = Convert.ToDouble(txtStartPressure.Text);
-				num *= 10.0;
-				short num2 = Convert.ToInt16(num);
+				double pressure = Convert.ToDouble(txtStartPressure.Text);
+				pressure *= 10.0;
+				short pressureTenths = Convert.ToInt16(pressure);
 				int speed = Convert.ToInt32(txtStartSpeed.Text);
-				StartDrive(num2, speed);
+				StartDrive(pressureTenths, speed);
 				btnDrive.Text = "       STOP";
 				btnDrive.BackgroundImage = Resources.Drive_Stop;
 				btnDrive.BackColor = Color.FromArgb(218, 0, 33);
@@ -455,8 +455,8 @@ namespace Commissioning_CytroPac
 				System.Threading.Thread.Sleep(100);
 				ReadIncomingProtocols(explicitReads: true);
 				txtrpm.Text = readlistvalue[readlistint2].ToString();
-				int num = Convert.ToInt32(txtrpm.Text);
-				if (num < 50)
+				int rpm = Convert.ToInt32(txtrpm.Text);
+				if (rpm < 50)
 				{
 					Array.Clear(runCommand, 0, runCommand.Length);
 					BuildWriteProtocol(1053, 120, 129);
@@ -488,12 +488,10 @@ namespace Commissioning_CytroPac
 			port.Write(releaseDrive, 0, releaseDrive.Length);
 			Reset();
 			Array.Clear(writetransfer, 0, writetransfer.Length);
-			int pressure = Convert.ToInt32(initialPressure);
-			BuildWriteProtocol(1090, 105, pressure);
+			BuildWriteProtocol(1090, 105, initialPressure);
 			port.Write(writetransfer, 0, writetransfer.Length);
 			Array.Clear(writetransfer, 0, writetransfer.Length);
-			int speed = Convert.ToInt32(initialSpeed);
-			BuildWriteProtocol(1090, 112, speed);
+			BuildWriteProtocol(1090, 112, initialSpeed);
 			port.Write(writetransfer, 0, writetransfer.Length);
 			System.Threading.Thread.Sleep(200);
 			timer_ReadingPara.Start();
@@ -656,26 +654,26 @@ namespace Commissioning_CytroPac
 				txtIndParavalue.Text = "n.A.";
 				return;
 			}
-			string text = txtIndParaname.Text[0].ToString() + txtIndParaname.Text[1];
-			text = text.ToUpper();
+			string groupCode = txtIndParaname.Text[0].ToString() + txtIndParaname.Text[1];
+			groupCode = groupCode.ToUpper();
 			for (int i = 0; i < convCode.Length; i++)
 			{
-				if (text != convCode[i])
+				if (groupCode != convCode[i])
 				{
 					continue;
 				}
 				// For "F3.12" the index is 12, or 112 when the group's convHundred flag is set.
 				// Convert throws if these two characters are not digits.
-				string value = txtIndParaname.Text[3].ToString() + txtIndParaname.Text[4];
-				int num = Convert.ToInt32(value);
+				string indexText = txtIndParaname.Text[3].ToString() + txtIndParaname.Text[4];
+				int sub = Convert.ToInt32(indexText);
 				if (convHundred[i])
 				{
-					num += 100;
+					sub += 100;
 				}
 				// The timer is only stopped for a matching group code. An unknown code sends
 				// nothing and leaves the value box unchanged.
 				timer_ReadingPara.Stop();
-				BuildReadProtocol(convIDN[i], num, 10);
+				BuildReadProtocol(convIDN[i], sub, 10);
 				// A fresh counter per lookup gives each request a unique tag. A reply from an
 				// earlier lookup then cannot match this one.
 				individInt++;
@@ -692,7 +690,7 @@ namespace Commissioning_CytroPac
 					if (readliststring[j] == "Individual" + individInt)
 					{
 						txtIndParavalue.Text = readlistvalue[j].ToString();
-						IndividSub = num;
+						IndividSub = sub;
 						IndividIDN = convIDN[i];
 					}
 				}
@@ -703,11 +701,11 @@ namespace Commissioning_CytroPac
 				}
 				else
 				{
-					int value2 = Convert.ToInt32(txtIndParavalue.Text);
+					int value = Convert.ToInt32(txtIndParavalue.Text);
 					// The tooltip shows the value in base 2 and base 16, so 10 gives "1010" and
 					// "a".
-					Ind_binary = Convert.ToString(value2, 2);
-					Ind_hex = Convert.ToString(value2, 16);
+					Ind_binary = Convert.ToString(value, 2);
+					Ind_hex = Convert.ToString(value, 16);
 					toolTip1.SetToolTip(txtIndParavalue, "binary: " + Ind_binary + "\r\nhex: " + Ind_hex);
 				}
 				timer_ReadingPara.Start();

@@ -539,24 +539,24 @@ namespace Commissioning_CytroPac
                 }
                 string temp = "";
                 // The comma is the decimal separator whatever the culture of the machine.
-                System.Globalization.CultureInfo comma = System.Globalization.CultureInfo.GetCultureInfo("de-DE");
-                double dbval = Convert.ToDouble(val, comma);
+                System.Globalization.CultureInfo germanCulture = System.Globalization.CultureInfo.GetCultureInfo("de-DE");
+                double dbval = Convert.ToDouble(val, germanCulture);
                 Boolean DecNumber = false;
                 if (decinumb == 3)
                 {                    
                     // Formatting fixes the digit count before the comma is removed, e.g. 3
                     // decimals turns "2" into "2,000" and then "2000".
-                    temp = dbval.ToString("0.000", comma);
+                    temp = dbval.ToString("0.000", germanCulture);
                     DecNumber = true;
                 }
                 else if (decinumb == 2)
                 {                    
-                    temp = dbval.ToString("0.00", comma);
+                    temp = dbval.ToString("0.00", germanCulture);
                     DecNumber = true;
                 }
                 else if (decinumb == 1)
                 {                    
-                    temp = dbval.ToString("0.0", comma);
+                    temp = dbval.ToString("0.0", germanCulture);
                     DecNumber = true;
                 }
                 else
@@ -570,11 +570,11 @@ namespace Commissioning_CytroPac
                 {
                     // The part before the comma and the part after it are joined, e.g. "12,5"
                     // gives "12" + "5" = "125".
-                    int indexzz = temp.IndexOf(",");
-                    string substzz = temp.Substring(0, indexzz);
-                    int firstzz = indexzz + 1;
-                    int lengthzz = temp.Length - indexzz - 1;
-                    temp = substzz + temp.Substring(firstzz, lengthzz);
+                    int commaIndex = temp.IndexOf(",");
+                    string wholePart = temp.Substring(0, commaIndex);
+                    int fractionStart = commaIndex + 1;
+                    int fractionLength = temp.Length - commaIndex - 1;
+                    temp = wholePart + temp.Substring(fractionStart, fractionLength);
                     
                     convertedVal = temp;
                 }
