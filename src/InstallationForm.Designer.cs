@@ -22,28 +22,26 @@ namespace Commissioning_CytroPac
             string desktopPath = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Desktop);
 
             // Append Date to the file name 
-            string date = "yyyy-MM-dd";
-            string dateToday = System.DateTime.Now.ToString(date);
+            string dateToday = System.DateTime.Now.ToString("yyyy-MM-dd");
             string dttoday = System.DateTime.Now.ToShortDateString();
 
             // Append Time to the file name 
-            date = "HH-mm-ss";
-            string timeToday = System.DateTime.Now.ToString(date);
+            string timeToday = System.DateTime.Now.ToString("HH-mm-ss");
 
             //local path to save image
-            string imagePath = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Desktop) + "/header13122023.png";
+            string imagePath = desktopPath + "/header13122023.png";
             //local path to image
-            string NoCheckpath = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Desktop) + "/CheckFalse13122023.png";
+            string NoCheckpath = desktopPath + "/CheckFalse13122023.png";
             //local path to image
-            string CheckPath = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Desktop) + "/CheckTrue13122023.png";
+            string CheckPath = desktopPath + "/CheckTrue13122023.png";
             //local path to image
-            string pdf15X1Image = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Desktop) + "/pdf15X113122023.png";
+            string pdf15X1Image = desktopPath + "/pdf15X113122023.png";
             //local path to image
-            string pdftableImage = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Desktop) + "/table13122023.png";
+            string pdftableImage = desktopPath + "/table13122023.png";
             //local path to image
-            string pdflinkPanel = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Desktop) + "/linkPanel13122023.png";
+            string pdflinkPanel = desktopPath + "/linkPanel13122023.png";
             //local path to image
-            string pdffooter = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Desktop) + "/pdfFooter13122023.png";
+            string pdffooter = desktopPath + "/pdfFooter13122023.png";
 
             // Create a file name 
             string pdfPath = desktopPath + "/" + dateToday + "_" + timeToday + "_Commissioning_Protocol.pdf";
@@ -74,7 +72,7 @@ namespace Commissioning_CytroPac
 
             //create header text object
             iText.Layout.Element.Paragraph HeadLine = new iText.Layout.Element.Paragraph("Checklist:" +
-                  "                                                                " + dttoday.ToString());
+                  "                                                                " + dttoday);
             //define position on the document
             HeadLine.SetFixedPosition(50, 500, 500);
             //set text style
@@ -93,9 +91,9 @@ namespace Commissioning_CytroPac
             ColoredImage.ScaleAbsolute(13, 13);
 
             //create another image of a disabled checkbox
-            iText.Layout.Element.Image CheckImage = new iText.Layout.Element.Image(iText.IO.Image.ImageDataFactory.Create(NoCheckpath));
+            iText.Layout.Element.Image NoCheckImage = new iText.Layout.Element.Image(iText.IO.Image.ImageDataFactory.Create(NoCheckpath));
             //scale checkbox
-            CheckImage.ScaleAbsolute(13, 13);
+            NoCheckImage.ScaleAbsolute(13, 13);
 
             //check bool for first checkbox
             if (Check[0])
@@ -108,9 +106,9 @@ namespace Commissioning_CytroPac
             else
             {
                 //set the position for the disabled checkbox
-                CheckImage.SetFixedPosition(50, 480);
+                NoCheckImage.SetFixedPosition(50, 480);
                 //add the checkbox to the pdf document
-                document.Add(CheckImage);
+                document.Add(NoCheckImage);
             }
 
             //create a text field for the checkbox
@@ -131,9 +129,9 @@ namespace Commissioning_CytroPac
             else
             {
                 //set the position for the disabled checkbox
-                CheckImage.SetFixedPosition(50, 450);
+                NoCheckImage.SetFixedPosition(50, 450);
                 //add the checkbox to the pdf document
-                document.Add(CheckImage);
+                document.Add(NoCheckImage);
             }
 
             //create a text field for the checkbox
@@ -154,9 +152,9 @@ namespace Commissioning_CytroPac
             else
             {
                 //set the position for the disabled checkbox
-                CheckImage.SetFixedPosition(50, 420);
+                NoCheckImage.SetFixedPosition(50, 420);
                 //add the checkbox to the pdf document
-                document.Add(CheckImage);
+                document.Add(NoCheckImage);
             }
 
             //create a text field for the checkbox
@@ -177,9 +175,9 @@ namespace Commissioning_CytroPac
             else
             {
                 //set the position for the disabled checkbox
-                CheckImage.SetFixedPosition(50, 390);
+                NoCheckImage.SetFixedPosition(50, 390);
                 //add the checkbox to the pdf document
-                document.Add(CheckImage);
+                document.Add(NoCheckImage);
             }
 
             //create a text field for the checkbox
@@ -200,9 +198,9 @@ namespace Commissioning_CytroPac
             else
             {
                 //set the position for the disabled checkbox
-                CheckImage.SetFixedPosition(50, 360);
+                NoCheckImage.SetFixedPosition(50, 360);
                 //add the checkbox to the pdf document
-                document.Add(CheckImage);
+                document.Add(NoCheckImage);
             }
 
             //create a text field for the checkbox
@@ -223,9 +221,9 @@ namespace Commissioning_CytroPac
             else
             {
                 //set the position for the disabled checkbox
-                CheckImage.SetFixedPosition(50, 330);
+                NoCheckImage.SetFixedPosition(50, 330);
                 //add the checkbox to the pdf document
-                document.Add(CheckImage);
+                document.Add(NoCheckImage);
             }
 
             //create a text field for the checkbox
@@ -246,9 +244,9 @@ namespace Commissioning_CytroPac
             else
             {
                 //set the position for the disabled checkbox
-                CheckImage.SetFixedPosition(50, 300);
+                NoCheckImage.SetFixedPosition(50, 300);
                 //add the checkbox to the pdf document
-                document.Add(CheckImage);
+                document.Add(NoCheckImage);
             }
 
             //create a text field for the checkbox
@@ -269,9 +267,9 @@ namespace Commissioning_CytroPac
             else
             {
                 //set the position for the disabled checkbox
-                CheckImage.SetFixedPosition(50, 270);
+                NoCheckImage.SetFixedPosition(50, 270);
                 //add the checkbox to the pdf document
-                document.Add(CheckImage);
+                document.Add(NoCheckImage);
             }
 
             //create a text field for the checkbox
@@ -1865,7 +1863,7 @@ namespace Commissioning_CytroPac
             this.tBox_type1.Name = "tBox_type1";
             this.tBox_type1.Size = new System.Drawing.Size(48, 20);
             this.tBox_type1.TabIndex = 0;
-            this.tBox_type1.TextChanged += new System.EventHandler(this.tBox_type2_TextChanged_1);
+            this.tBox_type1.TextChanged += new System.EventHandler(this.tBox_type1_TextChanged);
             // 
             // tBox_type2
             // 
@@ -1874,8 +1872,8 @@ namespace Commissioning_CytroPac
             this.tBox_type2.Name = "tBox_type2";
             this.tBox_type2.Size = new System.Drawing.Size(48, 20);
             this.tBox_type2.TabIndex = 1;
+            this.tBox_type2.TextChanged += new System.EventHandler(this.tBox_ToUpper);
             this.tBox_type2.TextChanged += new System.EventHandler(this.tBox_type2_TextChanged);
-            this.tBox_type2.TextChanged += new System.EventHandler(this.tBox_type3_TextChanged_1);
             // 
             // tBox_type3
             // 
@@ -1883,7 +1881,7 @@ namespace Commissioning_CytroPac
             this.tBox_type3.Name = "tBox_type3";
             this.tBox_type3.Size = new System.Drawing.Size(48, 20);
             this.tBox_type3.TabIndex = 2;
-            this.tBox_type3.TextChanged += new System.EventHandler(this.textBox1_TextChanged);
+            this.tBox_type3.TextChanged += new System.EventHandler(this.tBox_type3_TextChanged);
             // 
             // tBox_type4
             // 
@@ -1898,7 +1896,7 @@ namespace Commissioning_CytroPac
             this.tBox_type5.Name = "tBox_type5";
             this.tBox_type5.Size = new System.Drawing.Size(48, 20);
             this.tBox_type5.TabIndex = 4;
-            this.tBox_type5.TextChanged += new System.EventHandler(this.tBox_type5_TextChanged_1);
+            this.tBox_type5.TextChanged += new System.EventHandler(this.tBox_type5_TextChanged);
             // 
             // tBox_type6
             // 
@@ -2034,7 +2032,7 @@ namespace Commissioning_CytroPac
             this.label180.Location = new System.Drawing.Point(10, 15);
             this.label180.Name = "label180";
             this.label180.Text = "Where to find the material number";
-            this.label180.Click += new System.EventHandler(this.label136_Click);
+            this.label180.Click += new System.EventHandler(this.accordion_Click);
             // 
             // label179
             // 
@@ -2042,7 +2040,7 @@ namespace Commissioning_CytroPac
             this.label179.Location = new System.Drawing.Point(615, 15);
             this.label179.Name = "label179";
             this.label179.Text = "˅";
-            this.label179.Click += new System.EventHandler(this.label136_Click);
+            this.label179.Click += new System.EventHandler(this.accordion_Click);
             // 
             // label119
             // 
@@ -2110,7 +2108,7 @@ namespace Commissioning_CytroPac
             this.button4.Size = new System.Drawing.Size(30, 40);
             this.button4.TabIndex = 0;
             this.button4.Text = "<";
-            this.button4.Click += new System.EventHandler(this.lastPicture);
+            this.button4.Click += new System.EventHandler(this.previousPicture);
             // 
             // button3
             // 
@@ -2199,7 +2197,7 @@ namespace Commissioning_CytroPac
             this.label136.Location = new System.Drawing.Point(10, 15);
             this.label136.Name = "label136";
             this.label136.Text = "Use lifting gear";
-            this.label136.Click += new System.EventHandler(this.label136_Click);
+            this.label136.Click += new System.EventHandler(this.accordion_Click);
             // 
             // label137
             // 
@@ -2207,7 +2205,7 @@ namespace Commissioning_CytroPac
             this.label137.Location = new System.Drawing.Point(335, 15);
             this.label137.Name = "label137";
             this.label137.Text = "˅";
-            this.label137.Click += new System.EventHandler(this.label136_Click);
+            this.label137.Click += new System.EventHandler(this.accordion_Click);
             // 
             // label138
             // 
@@ -2233,7 +2231,7 @@ namespace Commissioning_CytroPac
             this.pictureBox22.Name = "pictureBox22";
             this.pictureBox22.Size = new System.Drawing.Size(25, 25);
             this.pictureBox22.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
-            this.pictureBox22.Click += new System.EventHandler(this.label136_Click_1);
+            this.pictureBox22.Click += new System.EventHandler(this.liftingGear_Click);
             // 
             // label123
             // 
@@ -2242,7 +2240,7 @@ namespace Commissioning_CytroPac
             this.label123.Location = new System.Drawing.Point(30, 6);
             this.label123.Name = "label123";
             this.label123.Text = "More information on lifting";
-            this.label123.Click += new System.EventHandler(this.label136_Click_1);
+            this.label123.Click += new System.EventHandler(this.liftingGear_Click);
             // 
             // btnContinue2
             // 
@@ -2300,7 +2298,7 @@ namespace Commissioning_CytroPac
             this.button5.Size = new System.Drawing.Size(30, 40);
             this.button5.TabIndex = 0;
             this.button5.Text = "<";
-            this.button5.Click += new System.EventHandler(this.lastPicture);
+            this.button5.Click += new System.EventHandler(this.previousPicture);
             // 
             // button6
             // 
@@ -2572,7 +2570,7 @@ namespace Commissioning_CytroPac
             this.label134.Location = new System.Drawing.Point(10, 15);
             this.label134.Name = "label134";
             this.label134.Text = "Requirements for the cooling water";
-            this.label134.Click += new System.EventHandler(this.label136_Click);
+            this.label134.Click += new System.EventHandler(this.accordion_Click);
             // 
             // label133
             // 
@@ -2580,7 +2578,7 @@ namespace Commissioning_CytroPac
             this.label133.Location = new System.Drawing.Point(535, 15);
             this.label133.Name = "label133";
             this.label133.Text = "˅";
-            this.label133.Click += new System.EventHandler(this.label136_Click);
+            this.label133.Click += new System.EventHandler(this.accordion_Click);
             // 
             // label132
             // 
@@ -2709,7 +2707,7 @@ namespace Commissioning_CytroPac
             this.button58.Size = new System.Drawing.Size(30, 40);
             this.button58.TabIndex = 0;
             this.button58.Text = "<";
-            this.button58.Click += new System.EventHandler(this.lastPicture);
+            this.button58.Click += new System.EventHandler(this.previousPicture);
             // 
             // button59
             // 
@@ -2779,7 +2777,7 @@ namespace Commissioning_CytroPac
             this.label232.Location = new System.Drawing.Point(10, 15);
             this.label232.Name = "label232";
             this.label232.Text = "Filling with oil";
-            this.label232.Click += new System.EventHandler(this.label136_Click);
+            this.label232.Click += new System.EventHandler(this.accordion_Click);
             // 
             // label231
             // 
@@ -2787,7 +2785,7 @@ namespace Commissioning_CytroPac
             this.label231.Location = new System.Drawing.Point(295, 15);
             this.label231.Name = "label231";
             this.label231.Text = "˅";
-            this.label231.Click += new System.EventHandler(this.label136_Click);
+            this.label231.Click += new System.EventHandler(this.accordion_Click);
             // 
             // label230
             // 
@@ -2813,7 +2811,7 @@ namespace Commissioning_CytroPac
             this.label228.Location = new System.Drawing.Point(10, 15);
             this.label228.Name = "label228";
             this.label228.Text = "Installing the filling coupling";
-            this.label228.Click += new System.EventHandler(this.label136_Click);
+            this.label228.Click += new System.EventHandler(this.accordion_Click);
             // 
             // label220
             // 
@@ -2821,7 +2819,7 @@ namespace Commissioning_CytroPac
             this.label220.Location = new System.Drawing.Point(295, 15);
             this.label220.Name = "label220";
             this.label220.Text = "˅";
-            this.label220.Click += new System.EventHandler(this.label136_Click);
+            this.label220.Click += new System.EventHandler(this.accordion_Click);
             // 
             // label214
             // 
@@ -3419,7 +3417,7 @@ namespace Commissioning_CytroPac
             this.label160.Location = new System.Drawing.Point(10, 15);
             this.label160.Name = "label160";
             this.label160.Text = "Mini USB cable";
-            this.label160.Click += new System.EventHandler(this.label136_Click);
+            this.label160.Click += new System.EventHandler(this.accordion_Click);
             // 
             // label159
             // 
@@ -3427,7 +3425,7 @@ namespace Commissioning_CytroPac
             this.label159.Location = new System.Drawing.Point(335, 15);
             this.label159.Name = "label159";
             this.label159.Text = "˅";
-            this.label159.Click += new System.EventHandler(this.label136_Click);
+            this.label159.Click += new System.EventHandler(this.accordion_Click);
             // 
             // label158
             // 
@@ -3614,7 +3612,7 @@ namespace Commissioning_CytroPac
             this.btnBleeding.TabIndex = 0;
             this.btnBleeding.Text = "Start Bleeding";
             this.btnBleeding.UseVisualStyleBackColor = false;
-            this.btnBleeding.Click += new System.EventHandler(this.button35_Click);
+            this.btnBleeding.Click += new System.EventHandler(this.btnBleeding_Click);
             // 
             // lblTimeRemain
             // 
@@ -5080,7 +5078,7 @@ namespace Commissioning_CytroPac
             this.label171.Size = new System.Drawing.Size(175, 37);
             this.label171.Text = "Information";
             this.label171.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label171.Click += new System.EventHandler(this.lblInformationCl);
+            this.label171.Click += new System.EventHandler(this.lblInformationClick);
             // 
             // label361
             // 
@@ -5807,7 +5805,7 @@ namespace Commissioning_CytroPac
             // timer_connect
             // 
             this.timer_connect.Interval = 1000;
-            this.timer_connect.Tick += new System.EventHandler(this.timer1_Tick);
+            this.timer_connect.Tick += new System.EventHandler(this.timer_connect_Tick);
             // 
             // timer_ReadingPara
             // 

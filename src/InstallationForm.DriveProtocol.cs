@@ -264,31 +264,31 @@ namespace Commissioning_CytroPac
                 // Replies already waiting are collected before the old tags are cleared, so they
                 // cannot later be filed under a cleared name.
                 ReadIncomingProtocols(true, false);
-                for (int n1 = 0; n1 < readliststring.Length; n1++)
+                for (int slot = 0; slot < readliststring.Length; slot++)
                 {
-                    if (readliststring[n1] == "P1098.0.1")
+                    if (readliststring[slot] == "P1098.0.1")
                     {
-                        readliststring[n1] = "";
+                        readliststring[slot] = "";
                     }
-                    else if (readliststring[n1] == "P1098.0.2")
+                    else if (readliststring[slot] == "P1098.0.2")
                     {
-                        readliststring[n1] = "";
+                        readliststring[slot] = "";
                     }
-                    else if (readliststring[n1] == "P1058.0.80")
+                    else if (readliststring[slot] == "P1058.0.80")
                     {
-                        readliststring[n1] = "";
+                        readliststring[slot] = "";
                     }
-                    else if (readliststring[n1] == "P1058.0.111")
+                    else if (readliststring[slot] == "P1058.0.111")
                     {
-                        readliststring[n1] = "";
+                        readliststring[slot] = "";
                     }
-                    else if (readliststring[n1] == "P1058.0.82")
+                    else if (readliststring[slot] == "P1058.0.82")
                     {
-                        readliststring[n1] = "";
+                        readliststring[slot] = "";
                     }
-                    else if (readliststring[n1] == "P1058.0.11")
+                    else if (readliststring[slot] == "P1058.0.11")
                     {
-                        readliststring[n1] = "";
+                        readliststring[slot] = "";
                     }
                 }
                 BuildReadProtocol(1098, 1, 10);
@@ -327,38 +327,38 @@ namespace Commissioning_CytroPac
                 System.Threading.Thread.Sleep(100);
                 ReadIncomingProtocols(true, false);
 
-                for (int n1 = 0; n1 < readliststring.Length; n1++)
+                for (int slot = 0; slot < readliststring.Length; slot++)
                 {
-                    if (readliststring[n1] == "P1098.0.1")
+                    if (readliststring[slot] == "P1098.0.1")
                     {
-                        this.FB_V1.Text = readlistvalue[n1].ToString();
+                        this.FB_V1.Text = readlistvalue[slot].ToString();
                         // A read value of 4097 is shown as "n.A.", and the tooltip loop below
                         // skips it.
                         if (FB_V1.Text == "4097") { this.FB_V1.Text = "n.A."; }
                     }
-                    else if (readliststring[n1] == "P1098.0.2")
+                    else if (readliststring[slot] == "P1098.0.2")
                     {
-                        this.FB_V2.Text = readlistvalue[n1].ToString();
+                        this.FB_V2.Text = readlistvalue[slot].ToString();
                         if (FB_V2.Text == "4097") { this.FB_V2.Text = "n.A."; }
                     }
-                    else if (readliststring[n1] == "P1058.0.80")
+                    else if (readliststring[slot] == "P1058.0.80")
                     {
-                        this.FB_V3.Text = readlistvalue[n1].ToString();
+                        this.FB_V3.Text = readlistvalue[slot].ToString();
                         if (FB_V3.Text == "4097") { this.FB_V3.Text = "n.A."; }
                     }
-                    else if (readliststring[n1] == "P1058.0.111")
+                    else if (readliststring[slot] == "P1058.0.111")
                     {
-                        this.FB_V4.Text = readlistvalue[n1].ToString();
+                        this.FB_V4.Text = readlistvalue[slot].ToString();
                         if (FB_V4.Text == "4097") { this.FB_V4.Text = "n.A."; }
                     }
-                    else if (readliststring[n1] == "P1058.0.82")
+                    else if (readliststring[slot] == "P1058.0.82")
                     {
-                        this.FB_V5.Text = readlistvalue[n1].ToString();
+                        this.FB_V5.Text = readlistvalue[slot].ToString();
                         if (FB_V5.Text == "4097") { this.FB_V5.Text = "n.A."; }
                     }
-                    else if (readliststring[n1] == "P1058.0.11")
+                    else if (readliststring[slot] == "P1058.0.11")
                     {
-                        this.FB_V6.Text = readlistvalue[n1].ToString();
+                        this.FB_V6.Text = readlistvalue[slot].ToString();
                         if (FB_V6.Text == "4097") { this.FB_V6.Text = "n.A."; }
                     }
                 }
@@ -369,17 +369,17 @@ namespace Commissioning_CytroPac
             // shown as 32-bit two's complement, so -1 gives "ffffffff".
             try
             {
-                for (int n1 = 0; n1 < FB_Value.Length; n1++)
+                for (int i = 0; i < FB_Value.Length; i++)
                 {
-                    if (FB_Value[n1].Text != "n.A.")
+                    if (FB_Value[i].Text != "n.A.")
                     {
                         // Text that is not a whole number, such as an empty box or a value with a
                         // decimal part, makes Convert.ToInt32 throw. The catch then ends the loop,
                         // and the remaining boxes keep their old tooltips.
-                        int n2 = Convert.ToInt32(FB_Value[n1].Text);
-                        FB_binary = Convert.ToString(n2, 2);
-                        FB_hex = Convert.ToString(n2, 16);
-                        toolTip1.SetToolTip(FB_Value[n1], "binary: " + FB_binary + "\r\nhex: " + FB_hex);
+                        int value = Convert.ToInt32(FB_Value[i].Text);
+                        FB_binary = Convert.ToString(value, 2);
+                        FB_hex = Convert.ToString(value, 16);
+                        toolTip1.SetToolTip(FB_Value[i], "binary: " + FB_binary + "\r\nhex: " + FB_hex);
                     }
                 }
             }
@@ -390,7 +390,7 @@ namespace Commissioning_CytroPac
 
         #region switch to information
 
-        private void lblInformationCl(object sender, EventArgs e)
+        private void lblInformationClick(object sender, EventArgs e)
         {
             // The Information tab shows panel286 in place of the value grid; its tab is drawn dark
             // and the underline gap moves under it, as in lblOutputClick.
@@ -488,23 +488,23 @@ namespace Commissioning_CytroPac
                 // request, wait, read, display, restart the timer.
                 this.timer_ReadingPara.Stop();
                 ReadIncomingProtocols(true, false);
-                for (int n1 = 0; n1 < readliststring.Length; n1++)
+                for (int slot = 0; slot < readliststring.Length; slot++)
                 {
-                    if (readliststring[n1] == "P1098.0.0")
+                    if (readliststring[slot] == "P1098.0.0")
                     {
-                        readliststring[n1] = "";
+                        readliststring[slot] = "";
                     }
-                    else if (readliststring[n1] == "P1090.0.20")
+                    else if (readliststring[slot] == "P1090.0.20")
                     {
-                        readliststring[n1] = "";
+                        readliststring[slot] = "";
                     }
-                    else if (readliststring[n1] == "P1090.0.21")
+                    else if (readliststring[slot] == "P1090.0.21")
                     {
-                        readliststring[n1] = "";
+                        readliststring[slot] = "";
                     }
-                    else if (readliststring[n1] == "P1090.0.22")
+                    else if (readliststring[slot] == "P1090.0.22")
                     {
-                        readliststring[n1] = "";
+                        readliststring[slot] = "";
                     }
                 }
                 BuildReadProtocol(1098, 0, 10);
@@ -530,26 +530,26 @@ namespace Commissioning_CytroPac
                 System.Threading.Thread.Sleep(100);
                 ReadIncomingProtocols(true, false);
 
-                for (int n1 = 0; n1 < readliststring.Length; n1++)
+                for (int slot = 0; slot < readliststring.Length; slot++)
                 {
-                    if (readliststring[n1] == "P1098.0.0")
+                    if (readliststring[slot] == "P1098.0.0")
                     {
-                        this.FB_V1.Text = readlistvalue[n1].ToString();
+                        this.FB_V1.Text = readlistvalue[slot].ToString();
                         if (FB_V1.Text == "4097") { this.FB_V1.Text = "n.A."; }
                     }
-                    else if (readliststring[n1] == "P1090.0.20")
+                    else if (readliststring[slot] == "P1090.0.20")
                     {
-                        this.FB_V2.Text = readlistvalue[n1].ToString();
+                        this.FB_V2.Text = readlistvalue[slot].ToString();
                         if (FB_V2.Text == "4097") { this.FB_V2.Text = "n.A."; }
                     }
-                    else if (readliststring[n1] == "P1090.0.21")
+                    else if (readliststring[slot] == "P1090.0.21")
                     {
-                        this.FB_V3.Text = readlistvalue[n1].ToString();
+                        this.FB_V3.Text = readlistvalue[slot].ToString();
                         if (FB_V3.Text == "4097") { this.FB_V3.Text = "n.A."; }
                     }
-                    else if (readliststring[n1] == "P1090.0.22")
+                    else if (readliststring[slot] == "P1090.0.22")
                     {
-                        this.FB_V4.Text = readlistvalue[n1].ToString();
+                        this.FB_V4.Text = readlistvalue[slot].ToString();
                         if (FB_V4.Text == "4097") { this.FB_V4.Text = "n.A."; }
                     }
                 }
@@ -557,14 +557,14 @@ namespace Commissioning_CytroPac
             }
             try
             {
-                for (int n1 = 0; n1 < FB_Value.Length; n1++)
+                for (int i = 0; i < FB_Value.Length; i++)
                 {
-                    if (FB_Value[n1].Text != "n.A.")
+                    if (FB_Value[i].Text != "n.A.")
                     {
-                        int n2 = Convert.ToInt32(FB_Value[n1].Text);
-                        FB_binary = Convert.ToString(n2, 2);
-                        FB_hex = Convert.ToString(n2, 16);
-                        toolTip1.SetToolTip(FB_Value[n1], "binary: " + FB_binary + "\r\nhex: " + FB_hex);
+                        int value = Convert.ToInt32(FB_Value[i].Text);
+                        FB_binary = Convert.ToString(value, 2);
+                        FB_hex = Convert.ToString(value, 16);
+                        toolTip1.SetToolTip(FB_Value[i], "binary: " + FB_binary + "\r\nhex: " + FB_hex);
                     }
                 }
             }
@@ -695,7 +695,7 @@ namespace Commissioning_CytroPac
             catch { }
         }
 
-        private void label136_Click_1(object sender, EventArgs e)
+        private void liftingGear_Click(object sender, EventArgs e)
         {
             MessageBox infoConfirmation = new MessageBox("Information", "1.Make sure that the lifting gear's lifting capacity is\nsufficiently dimensioned in order to safely bear\nthe weight of the hydraulic power unit.\n2.Use the pre-assembled eyebolt at the hydraulic power unit\nfor transport. See fig. 5.\n3.Make sure that the eyebolt is securely tightened.\n4.Make sure that the cover is closed during transport.\n5.Attach a suitable lifting gear to the eyebolt.\n6.Attach the lifting gear to a crane hook.\n7.Slowly and carefully lift the hydraulic power unit in order\nto avoid swinging.");
             infoConfirmation.ShowDialog();
@@ -840,16 +840,16 @@ namespace Commissioning_CytroPac
             {
                 // The written value is the last character of the radio button's name, so names
                 // must end in one digit. Any other character makes Convert.ToInt16 throw.
-                RadioButton a = sender as RadioButton;
+                RadioButton rb = sender as RadioButton;
                 // CheckedChanged also fires on the button that loses its check, so a write is sent
                 // for that button as well.
-                string on = a.Name.ToString();
-                string txtstring = on.Substring(on.Length - 1);
-                int n = Convert.ToInt16(txtstring);
+                string controlName = rb.Name;
+                string lastDigit = controlName.Substring(controlName.Length - 1);
+                int value = Convert.ToInt16(lastDigit);
                 // The timer is paused around the write so the reply is read here and not by the
                 // periodic reader.
                 this.timer_ReadingPara.Stop();
-                BuildWriteProtocol(1090, 104, n);
+                BuildWriteProtocol(1090, 104, value);
                 port.Write(writetransfer, 0, writetransfer.Length);
                 ReadIncomingProtocols(true, false);
                 this.timer_ReadingPara.Start();

@@ -71,12 +71,12 @@ namespace Commissioning_CytroPac
 
         private void ClickRegister(object sender, EventArgs e)
         {
-            Label sender1 = sender as Label;
+            Label clickedLabel = sender as Label;
             // Seven register labels are searched. An unknown sender keeps the current register but
             // still resets to page 0.
             for (int i = 0; i <= 6; i++)
             {
-                if (labels[i] == sender1)
+                if (labels[i] == clickedLabel)
                 {
                     panelIndex.register = i;
                     break;
@@ -126,10 +126,9 @@ namespace Commissioning_CytroPac
                     char[] CheckSto = MatNrString0.ToCharArray();      //Check if STO available and subtract the matching base number.
                     if (CheckSto[5].ToString() == "1")
                     {
-                        MatNrString = MatNrString0;
                         // int.Parse throws on non-digits or on values above Int32.MaxValue. The
                         // outer catch turns either case into cleared labels.
-                        MatNrInt = int.Parse(MatNrString);
+                        MatNrInt = int.Parse(MatNrString0);
                         MatNrInt = MatNrInt - 901501001;
                         STOFunc = true;
                         this.tBox_type2.Text = "ST";
@@ -137,8 +136,7 @@ namespace Commissioning_CytroPac
                     else if (CheckSto[5].ToString() == "0")
                     {
                         STOFunc = false;
-                        MatNrString = MatNrString0;
-                        MatNrInt = int.Parse(MatNrString);
+                        MatNrInt = int.Parse(MatNrString0);
                         MatNrInt = MatNrInt - 901500001;
                         this.tBox_type2.Text = "AF";
                     }
@@ -296,10 +294,9 @@ namespace Commissioning_CytroPac
                             }
                         }
                     }
-                    char[] BlankDetection = MatNrString0.ToCharArray();
                     // This also clears a successful match whenever the input has eight or fewer
                     // characters. Only nine-digit strings keep their explanation.
-                    if (BlankDetection.Length <= 8 || STOFunc == null)     //If nothing found clear the explanations. Needed to ensure that there are no explanation displayed until a new material number has been entered.
+                    if (MatNrString0.Length <= 8 || STOFunc == null)     //If nothing found clear the explanations. Needed to ensure that there are no explanation displayed until a new material number has been entered.
                     {
                         lblMatExpl4.Text = " ";
                         lblMatExpl3.Text = " ";
@@ -329,14 +326,13 @@ namespace Commissioning_CytroPac
         /// Assigning Text raises TextChanged again; the nested call writes back the same upper-case
         /// string.
         /// </summary>
-        private void tBox_type2_TextChanged(object sender, EventArgs e)   //Convert all letters to upper case.
+        private void tBox_ToUpper(object sender, EventArgs e)   //Convert all letters to upper case.
         {
             TextBox tb = sender as TextBox;
-            upperText = tb.Text.ToUpper();
-            tb.Text = upperText;
+            tb.Text = tb.Text.ToUpper();
         }          
 
-        private void tBox_type2_TextChanged_1(object sender, EventArgs e)
+        private void tBox_type1_TextChanged(object sender, EventArgs e)
         {
             try
             {
@@ -348,7 +344,7 @@ namespace Commissioning_CytroPac
             
         }
 
-        private void tBox_type3_TextChanged_1(object sender, EventArgs e)
+        private void tBox_type2_TextChanged(object sender, EventArgs e)
         {
             // Type-code slot 2 holds, for example, "AF3": the first letter A/S sets STOFunc, and
             // the third character 1..4 selects MatNrExpl4[0..3]. Text shorter than three
@@ -375,7 +371,7 @@ namespace Commissioning_CytroPac
             catch { lblMatExpl1.Text = ""; }
         }
 
-        private void textBox1_TextChanged(object sender, EventArgs e)
+        private void tBox_type3_TextChanged(object sender, EventArgs e)
         {
             // Type-code slot 3 holds, for example, "AS05": characters 2 and 3 select the size, and
             // 05 maps to pumpsize 5.5.
@@ -419,7 +415,7 @@ namespace Commissioning_CytroPac
             }
         }
 
-        private void tBox_type5_TextChanged_1(object sender, EventArgs e)
+        private void tBox_type5_TextChanged(object sender, EventArgs e)
         {
             // Upper and lower case are both accepted. A→index 1, B→0, P→2, the reverse of the n2
             // mapping.
@@ -445,11 +441,11 @@ namespace Commissioning_CytroPac
             // Example: with 2 pictures, "next" is enabled only on picture 0 and "previous" only on
             // picture 1.
             nextPic.Enabled = pictureNumber < (maxNumberOfPictures - 1);
-            lastPic.Enabled = pictureNumber > 0;
+            previousPic.Enabled = pictureNumber > 0;
             // A null text keeps the previous picture's text in the box.
             if (texts[pictureNumber] != null)
             {
-                textBox.Text = texts[pictureNumber];
+                pictureText.Text = texts[pictureNumber];
             }
         }
 
@@ -459,7 +455,7 @@ namespace Commissioning_CytroPac
             updatePicture();
         }
 
-        private void lastPicture(object sender, EventArgs e)
+        private void previousPicture(object sender, EventArgs e)
         {
             pictureNumber--;
             updatePicture();
@@ -536,10 +532,10 @@ namespace Commissioning_CytroPac
         }
 
         //Accordion GPs
-        private void label136_Click(object sender, EventArgs e)       //Click on explanation for early issue "Use lifting gear" Accordion GP
+        private void accordion_Click(object sender, EventArgs e)       //Click on explanation for early issue "Use lifting gear" Accordion GP
         {
             Label labeli = sender as Label;
-            if ((sender as Label).Name.ToString() == "label136" || (sender as Label).Name.ToString() == "label137")
+            if (labeli.Name == "label136" || labeli.Name == "label137")
             {
                 label138.Text = "1. Make sure that the lifting gear's lifting capacity is\n" 
                 + "sufficiently dimensioned in order to safely bear\n"
@@ -551,59 +547,59 @@ namespace Commissioning_CytroPac
                 + "5.Attach a suitable lifting gear to the eyebolt.\n"
                 + "6.Attach the lifting gear to a crane hook.\n" + "7.Slowly and carefully lift the hydraulic power unit in order\n" + "to avoid swinging.";
                 accLabel = label138;
-                accAngel = label137;
+                accArrow = label137;
                 acc = 0;
             }
 
-            else if ((sender as Label).Name.ToString() == "label139" || (sender as Label).Name.ToString() == "label4")      //Click on explanation for mounting "mounting plate" Accordion GP
+            else if (labeli.Name == "label139" || labeli.Name == "label4")      //Click on explanation for mounting "mounting plate" Accordion GP
             {                                                                                                        
                 label2.Text = "• Bend the clip by 90°" + "\n• Place the installation plate in correct position on a level surface.\n This defines the arrangement of the hydraulic power unit." + "\n• Attach the installation plate with four mounting screws,\n e.g.M8 x 20(not included in the scope of delivery) at the contact area." + "\n• Position the hydraulic power unit on the installation plate.\n Thanks to the embossed locking mechanisms, the hydraulic power unit slides on the installation plate.\n If the hydraulic power unit is not positioned completely on the installation plate but on the locking mechanisms,\n the hydraulic power unit can be slightly rotated into the correct position." + "\n• Attach the hydraulic power unit with the screw M6 x 430 and the toothed washer to the installation plate.\n Tighten the hexagon socket head cap screw with a maximum of 2 Nm and a thread locker.";
                 accLabel = label2;
-                accAngel = label4;
+                accArrow = label4;
                 acc = 1;
             }
 
-            else if ((sender as Label).Name.ToString() == "label134" || (sender as Label).Name.ToString() == "label133")      //Click on explanation for mounting cooling "installing cooling" Accordion GP
+            else if (labeli.Name == "label134" || labeli.Name == "label133")      //Click on explanation for mounting cooling "installing cooling" Accordion GP
             {
                 label132.Text = "Observe the following requirements:\n" + "• Maximum cooling temperature: 25°C\n" + "• Minimum cooling water flow: 10 l/min\n" + "• Maximum glycol content: 30%";
                 accLabel = label132;
-                accAngel = label133;
+                accArrow = label133;
                 acc = 2;
             }
 
-            else if ((sender as Label).Name.ToString() == "label228" || (sender as Label).Name.ToString() == "label220")      //Click on explanation for oil level "installing filling coupling" Accordion GP
+            else if (labeli.Name == "label228" || labeli.Name == "label220")      //Click on explanation for oil level "installing filling coupling" Accordion GP
             {
                 label214.Text = "• Install the filling coupling at the hydraulic power unit\nas illustrated on the left" + "\n• Replace the air filter in the assembly kit against the\n filling and breathing filter and ensure\n that filling is no longer realized via the air filter.";
                 accLabel = label214;
-                accAngel = label220;
+                accArrow = label220;
                 acc = 4;
             }
 
-            else if ((sender as Label).Name.ToString() == "label232" || (sender as Label).Name.ToString() == "label231")      //Click on explanation for oil level "filling with oil" Accordion GP
+            else if (labeli.Name == "label232" || labeli.Name == "label231")      //Click on explanation for oil level "filling with oil" Accordion GP
             {
                 label230.Text = "• Fill the hydraulic oil into the tank through\nfilling and breathing filter";
                 accLabel = label230;
-                accAngel = label231;
+                accArrow = label231;
                 acc = 5;
             }
 
-            else if ((sender as Label).Name.ToString() == "label160" || (sender as Label).Name.ToString() == "label159")      //Click on explanation for the required mini USB cable Accordion GP
+            else if (labeli.Name == "label160" || labeli.Name == "label159")      //Click on explanation for the required mini USB cable Accordion GP
             {
                 label158.Text = "This requires a mini USB cable (USB 2.0A to 1.0 Mini-B),\n" + "which is available as an accessory item.\n" + "It is recommended to use a cable with ferrite core,\n" + "as this is less sensitive to interference.";
                 accLabel = label158;
-                accAngel = label159;
+                accArrow = label159;
                 acc = 6;
             }
-            else if ((sender as Label).Name.ToString() == "label180" || (sender as Label).Name.ToString() == "label179")      //Click on explanation for place name "place the name plate of your hydraulic power unit" Accordion GP
+            else if (labeli.Name == "label180" || labeli.Name == "label179")      //Click on explanation for place name "place the name plate of your hydraulic power unit" Accordion GP
             {
                 label119.Text = "The information is written on the inside of the cover\n(see picture on the left).";
                 accLabel = label119;
-                accAngel = label179;
+                accArrow = label179;
                 acc = 7;
             }
 
             // acc indexes the accordion flags. The shown handlers use 0, 1, 2, 4, 5, 6 and 7. An
-            // unmatched sender keeps the previous acc, accLabel and accAngel.
+            // unmatched sender keeps the previous acc, accLabel and accArrow.
             if (accordion[acc] == false)
             {
                 // Expanded panel height = text height + 70. The outer panel grows by (expanded
@@ -617,7 +613,7 @@ namespace Commissioning_CytroPac
                  y2 = labeli.Parent.Parent.Height;//455-Height into ?-Heigth
                 y3 = y2 + y3 - 50;
                 labeli.Parent.Parent.Height = y3;
-                accAngel.Text = "˄";
+                accArrow.Text = "˄";
                 accLabel.Location = new System.Drawing.Point(10, (40 + 20));
                 accLabel.Visible = true;
                 accordion[acc] = true;
@@ -626,9 +622,7 @@ namespace Commissioning_CytroPac
                 // match.
                 if (accLabel == label230)
                 {
-                    int yLoc = (y1 + 20 + LocY);
-                    Point pLoc = new System.Drawing.Point(panel245.Location.X, yLoc);
-                    panel245.Location = pLoc;
+                    panel245.Location = new System.Drawing.Point(panel245.Location.X, y1 + 20 + LocY245);
                     panel245.Height = 50;
                     label220.Text = "˅";
                     accordion[4] = false;
@@ -649,12 +643,12 @@ namespace Commissioning_CytroPac
             {
                 labeli.Parent.Height = 50;
                 labeli.Parent.Parent.Height -= accLabel.Height + 20;
-                accAngel.Text = "˅";
+                accArrow.Text = "˅";
                 accordion[acc] = false;
                 if (accLabel == label230)
                 {
-                    panel244.Location = new System.Drawing.Point(LocX, LocY244);
-                    panel244.Height = heightP129;
+                    panel244.Location = new System.Drawing.Point(LocX244, LocY244);
+                    panel244.Height = heightP244;
                     panel245.Location = new System.Drawing.Point(20, 130);
                     panel245.Height = 50;
                     label220.Text = "˅";
@@ -672,7 +666,7 @@ namespace Commissioning_CytroPac
             }
         }
 
-        private void button35_Click(object sender, EventArgs e)    //Start/Stop Drive
+        private void btnBleeding_Click(object sender, EventArgs e)    //Start/Stop Drive
         {
             // The button caption doubles as the run state. Renaming "Start Bleeding" elsewhere
             // breaks this test.
@@ -682,11 +676,11 @@ namespace Commissioning_CytroPac
 
                 msgContent = "Leakage of hydraulic fluid under high pressure due to faulty assembly of the hydraulic power unit!\n" + "Risk of injury, damage to property! Ensure that the hydraulic power unit has been mounted by an expert.\n" + "Activation of machine functions by means of commissioning! Before commissioning of the hydraulic power unit, make sure that all electrical, mechanical and hydraulic connections are properly installed and connected as described in the superior instructions of the machine/ system manufacturer.\n" + "Make sure that the safeguards are activated.";
 
-                MessageBox fST = new MessageBox(msgHeader, msgContent);
+                MessageBox warning = new MessageBox(msgHeader, msgContent);
 
                 // The warning is modal and must be closed before the timer starts or anything is
                 // sent to the unit.
-                fST.ShowDialog();
+                warning.ShowDialog();
 
                 bleedingtime = 0;
 
@@ -784,7 +778,7 @@ namespace Commissioning_CytroPac
             }
             else
             {
-                // button35_Click has already started timer_30 and renamed the button before
+                // btnBleeding_Click has already started timer_30 and renamed the button before
                 // calling here. This branch undoes both so the next click starts cleanly.
                 timer_30.Stop();
 
@@ -988,7 +982,7 @@ namespace Commissioning_CytroPac
                 // while the numeric fields keep their last values.
                 changePressure = true;
                 this.txtMaxSystemPressure.ForeColor = Color.FromArgb(0, 43, 73);
-                systemPressure = int.Parse(txtMaxSystemPressure.Text.ToString());
+                systemPressure = int.Parse(txtMaxSystemPressure.Text);
                 // Example: 100 entered gives a valve setting of 110 and a control-pressure valve
                 // of 130, which also prefills txtPressureSetting.
                 valveSetting = systemPressure + 10;
@@ -1091,7 +1085,7 @@ namespace Commissioning_CytroPac
             {
                 timer_connect.Stop();
                 label182.Text = "Connected";
-                System.Windows.Forms.MessageBox.Show("Succesfull with port " + port.PortName.ToString());
+                System.Windows.Forms.MessageBox.Show("Succesfull with port " + port.PortName);
                 label182.Enabled = false;
                 btnReset.Visible = true;
                 btnReboot.Visible = true;
@@ -1100,15 +1094,15 @@ namespace Commissioning_CytroPac
 
                 // Stale entries for both parameters are blanked so that the scan below only picks
                 // up values from this connection.
-                for (int z = 0; z < readliststring.Length; z++)
+                for (int slot = 0; slot < readliststring.Length; slot++)
                 {
-                    if (readliststring[z] == "P1090.0.105")
+                    if (readliststring[slot] == "P1090.0.105")
                     {
-                        readliststring[z] = "";
+                        readliststring[slot] = "";
                     }
-                    else if (readliststring[z] == "P1090.0.112")
+                    else if (readliststring[slot] == "P1090.0.112")
                     {
-                        readliststring[z] = "";
+                        readliststring[slot] = "";
                     }
                 }
 
@@ -1130,17 +1124,17 @@ namespace Commissioning_CytroPac
 
                 // The values read here become the restore values StopDrive writes back after
                 // bleeding.
-                for (int z = 0; z < readliststring.Length; z++)
+                for (int slot = 0; slot < readliststring.Length; slot++)
                 {
-                    if (readliststring[z] == "P1090.0.105")
+                    if (readliststring[slot] == "P1090.0.105")
                     {
-                        calculateValue = readlistvalue[z];
+                        calculateValue = readlistvalue[slot];
                         startpressure = calculateValue;
                         label206.Text = startpressure.ToString();
                     }
-                    else if (readliststring[z] == "P1090.0.112")
+                    else if (readliststring[slot] == "P1090.0.112")
                     {
-                        calculateValue = readlistvalue[z];
+                        calculateValue = readlistvalue[slot];
                         startflow = calculateValue;
                         label213.Text = startflow.ToString();
                     }
@@ -1152,7 +1146,7 @@ namespace Commissioning_CytroPac
         }
 
         //Timer to cancel connection to prevent infinity loop
-        private void timer1_Tick(object sender, EventArgs e)
+        private void timer_connect_Tick(object sender, EventArgs e)
         {
             timerConnect++;
             if (timerConnect == 5)
@@ -1165,9 +1159,9 @@ namespace Commissioning_CytroPac
 
                 msgContent = "Unable to connect to a CytroPac\r\nPlease make sure that the CytroPac is connected via USB cable and power is turned on.\r\n\r\nPlease close IndraWorks because the Wizard cannot connect to the device when in occupation";
 
-                MessageBox sT = new MessageBox(msgHeader, msgContent);
+                MessageBox warning = new MessageBox(msgHeader, msgContent);
 
-                sT.ShowDialog();
+                warning.ShowDialog();
             }
         }
     }

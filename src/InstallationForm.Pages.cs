@@ -17,29 +17,29 @@ namespace Commissioning_CytroPac
             label208.Text = panelIndex.register + "." + panelIndex.page;
             // Registers run from 0 to 6. labels and numberOfPages need seven entries, and the
             // second dimension of panels must hold numberOfPages for each register.
-            for (int xX = 0; xX <= 6; xX++)   //Anzeigen des aktuellen Registers und der aktuellen Seite im Register
+            for (int register = 0; register <= 6; register++)   //Anzeigen des aktuellen Registers und der aktuellen Seite im Register
             {
-                if (xX == panelIndex.register)
+                if (register == panelIndex.register)
                 {
-                    labels[xX].ForeColor = registerON;
+                    labels[register].ForeColor = registerON;
                 }
                 else
                 {
-                    labels[xX].ForeColor = registerOFF;
+                    labels[register].ForeColor = registerOFF;
                 }
-                for (int yY = 0; yY < numberOfPages[xX]; yY++)
+                for (int page = 0; page < numberOfPages[register]; page++)
                 {
-                    if (xX == panelIndex.register && yY == panelIndex.page)
+                    if (register == panelIndex.register && page == panelIndex.page)
                     {
-                        panels[xX, yY].Visible = true;
+                        panels[register, page].Visible = true;
                         // Every visible page is placed at the same position and size, whatever its
                         // own layout position was.
-                        panels[xX, yY].Location = new Point(0, 146);
-                        panels[xX, yY].Size = new Size(1184, 490);
+                        panels[register, page].Location = new Point(0, 146);
+                        panels[register, page].Size = new Size(1184, 490);
                     }
                     else
                     {
-                        panels[xX, yY].Visible = false;
+                        panels[register, page].Visible = false;
                     }
                 }
             }
@@ -55,9 +55,9 @@ namespace Commissioning_CytroPac
             // at least ten slots.
             maxNumberOfPictures = 0;
             nextPic = null;
-            lastPic = null;
+            previousPic = null;
             pictureBox = null;
-            textBox = null;
+            pictureText = null;
             for (int bullet = 0; bullet <= 9; bullet++)
             {
                 images[bullet] = null;
@@ -79,9 +79,9 @@ namespace Commissioning_CytroPac
                 picBullets[3] = radioButton4;
 
                 pictureBox = pictureBox1;
-                textBox = label3;
+                pictureText = label3;
                 nextPic = button3;
-                lastPic = button4;
+                previousPic = button4;
 
                 texts[0] = "Only open the packaging from the top.\nMake sure that the capacity of the lifting gear lifting is sufficiently dimensioned in order to safely bear the weight of the hydraulic power unit.\nUse the pre-assembled eyebolt at the hydraulic power unit for transport.";
                 texts[1] = "Before opening the packaging and/or loosening the tension belts, make sure that the hydraulic power unit cannot fall over.\nAttach a suitable lifting gear to the eyebolt.\nAttach the lifting gear to a crane hook.\nMake sure that the eyebolt is securely tightened.";
@@ -103,9 +103,9 @@ namespace Commissioning_CytroPac
                 picBullets[1] = radioButton7;
 
                 pictureBox = pictureBox2;
-                textBox = label1;
+                pictureText = label1;
                 nextPic = button6;
-                lastPic = button5;
+                previousPic = button5;
 
                 texts[0] = "Place the hydraulic power unit on a level surface, preferably an installation plate (mounting kit, optionally available) or a damping mat\nLevel the hydraulic power unit so that its longitudinal and transverse axes are horizontal.";
 
@@ -165,10 +165,10 @@ namespace Commissioning_CytroPac
                 picBullets[0] = radioButton10;
                 picBullets[1] = radioButton9;
 
-                // No text label is assigned on this page, so textBox stays null from the reset.
+                // No text label is assigned on this page, so pictureText stays null from the reset.
                 pictureBox = pictureBox47;
                 nextPic = button59;
-                lastPic = button58;
+                previousPic = button58;
 
                 pBox_check[5].Visible = true;
                 lbl_check[5].Visible = true;
@@ -181,9 +181,9 @@ namespace Commissioning_CytroPac
                 // The positions and height of panel244 and panel245 are recorded each time this
                 // page opens.
                 LocY244 = panel244.Location.Y;
-                LocY = panel245.Location.Y;
-                LocX = panel244.Location.X;
-                heightP129 = panel244.Height;
+                LocY245 = panel245.Location.Y;
+                LocX244 = panel244.Location.X;
+                heightP244 = panel244.Height;
             }
 
             if (panelIndex.register == 4 && panelIndex.page == 0)
@@ -488,27 +488,27 @@ namespace Commissioning_CytroPac
                         // Blank any earlier slots with these names so the result loop below
                         // matches only the slots tagged in this round. A stale slot with the same
                         // name would also be written to the text boxes.
-                        for (int xX = 0; xX < readliststring.Length; xX++)
+                        for (int slot = 0; slot < readliststring.Length; slot++)
                         {
-                            if (readliststring[xX] == "P1076.0.119")
+                            if (readliststring[slot] == "P1076.0.119")
                             {
-                                readliststring[xX] = "";
+                                readliststring[slot] = "";
                             }
-                            else if (readliststring[xX] == "P1076.0.115")
+                            else if (readliststring[slot] == "P1076.0.115")
                             {
-                                readliststring[xX] = "";
+                                readliststring[slot] = "";
                             }
-                            else if (readliststring[xX] == "P1076.0.116")
+                            else if (readliststring[slot] == "P1076.0.116")
                             {
-                                readliststring[xX] = "";
+                                readliststring[slot] = "";
                             }
-                            else if (readliststring[xX] == "P1076.0.120")
+                            else if (readliststring[slot] == "P1076.0.120")
                             {
-                                readliststring[xX] = "";
+                                readliststring[slot] = "";
                             }
-                            else if (readliststring[xX] == "P1058.0.81")
+                            else if (readliststring[slot] == "P1058.0.81")
                             {
-                                readliststring[xX] = "";
+                                readliststring[slot] = "";
                             }
                         }
 
@@ -544,38 +544,38 @@ namespace Commissioning_CytroPac
                         // collected before the values are shown.
                         Thread.Sleep(200);
                         ReadIncomingProtocols(true, false);
-                        for (int yY = 0; yY < readliststring.Length; yY++)
+                        for (int slot = 0; slot < readliststring.Length; slot++)
                         {
                             // Raw values are divided by 10, except P1076.0.115, which is divided
                             // by 100. A raw 2500 shows as 250, or as 25 for P1076.0.115.
-                            if (readliststring[yY] == "P1076.0.119")
+                            if (readliststring[slot] == "P1076.0.119")
                             {
-                                calculateValue = readlistvalue[yY];
+                                calculateValue = readlistvalue[slot];
                                 calculateValue = calculateValue / 10;
                                 txtE5_19.Text = calculateValue.ToString();
                                 txtE5_192.Text = txtE5_19.Text;
                             }
-                            else if (readliststring[yY] == "P1076.0.115")
+                            else if (readliststring[slot] == "P1076.0.115")
                             {
-                                calculateValue = readlistvalue[yY];
+                                calculateValue = readlistvalue[slot];
                                 calculateValue = calculateValue / 100;
                                 txtE5_15.Text = calculateValue.ToString();
                             }
-                            else if (readliststring[yY] == "P1076.0.116")
+                            else if (readliststring[slot] == "P1076.0.116")
                             {
-                                calculateValue = readlistvalue[yY];
+                                calculateValue = readlistvalue[slot];
                                 calculateValue = calculateValue / 10;
                                 txtE5_16.Text = calculateValue.ToString();
                             }
-                            else if (readliststring[yY] == "P1076.0.120")
+                            else if (readliststring[slot] == "P1076.0.120")
                             {
-                                calculateValue = readlistvalue[yY];
+                                calculateValue = readlistvalue[slot];
                                 calculateValue = calculateValue / 10;
                                 txtE5_20.Text = calculateValue.ToString();
                             }
-                            else if (readliststring[yY] == "P1058.0.81")
+                            else if (readliststring[slot] == "P1058.0.81")
                             {
-                                calculateValue = readlistvalue[yY];
+                                calculateValue = readlistvalue[slot];
                                 calculateValue = calculateValue / 10;
                                 // This is the parameter the summary page shows as set pressure. A
                                 // raw 1500 reads "[150 bar]".
@@ -608,11 +608,11 @@ namespace Commissioning_CytroPac
                         {
                             timer_ReadingPara.Stop();
 
-                            for (int xX = 0; xX < readliststring.Length; xX++)
+                            for (int slot = 0; slot < readliststring.Length; slot++)
                             {
-                                if (readliststring[xX] == "P1099.0.141")
+                                if (readliststring[slot] == "P1099.0.141")
                                 {
-                                    readliststring[xX] = "";
+                                    readliststring[slot] = "";
                                 }
                             }
                             ReadIncomingProtocols(true, false);
@@ -628,19 +628,19 @@ namespace Commissioning_CytroPac
                             ReadIncomingProtocols(true, false);
 
 
-                            for (int yY = 0; yY < readliststring.Length; yY++)
+                            for (int slot = 0; slot < readliststring.Length; slot++)
                             {
-                                if (readliststring[yY] == "P1099.0.141")
+                                if (readliststring[slot] == "P1099.0.141")
                                 {
                                     // 0x1001 only shows the message and leaves the panel colours
                                     // as they were. Each other known code highlights exactly one
                                     // panel in red (223, 0, 36) and sets the other five to white.
                                     // Any unlisted value clears all six.
-                                    if (readlistvalue[yY] == 0x1001) //No Ethernet								
+                                    if (readlistvalue[slot] == 0x1001) //No Ethernet								
                                     {
                                         System.Windows.Forms.MessageBox.Show("Error: The EFC has reported that there is no Ethernet interface. Please make sure that you have a CytroPac with premium edition. Otherwise, please restart the wizard and perform the commissioning again.");
                                     }
-                                    else if (readlistvalue[yY] == 0x4945) // EtherNet
+                                    else if (readlistvalue[slot] == 0x4945) // EtherNet
                                     {
                                         Panel_EtherCat.BackColor = Color.White;
                                         Panel_EtherNet.BackColor = Color.FromArgb(223, 0, 36);
@@ -649,7 +649,7 @@ namespace Commissioning_CytroPac
                                         Panel_Modbus.BackColor = Color.White;
                                         Panel_Nothing.BackColor = Color.White;
                                     }
-                                    else if (readlistvalue[yY] == 0x3353) // Sercos
+                                    else if (readlistvalue[slot] == 0x3353) // Sercos
                                     {
                                         Panel_EtherCat.BackColor = Color.White;
                                         Panel_EtherNet.BackColor = Color.White;
@@ -658,7 +658,7 @@ namespace Commissioning_CytroPac
                                         Panel_Modbus.BackColor = Color.White;
                                         Panel_Nothing.BackColor = Color.White;
                                     }
-                                    else if (readlistvalue[yY] == 0x4E50) // Profinet
+                                    else if (readlistvalue[slot] == 0x4E50) // Profinet
                                     {
                                         Panel_EtherCat.BackColor = Color.White;
                                         Panel_EtherNet.BackColor = Color.White;
@@ -667,7 +667,7 @@ namespace Commissioning_CytroPac
                                         Panel_Modbus.BackColor = Color.White;
                                         Panel_Nothing.BackColor = Color.White;
                                     }
-                                    else if (readlistvalue[yY] == 0x0003) // Nothing
+                                    else if (readlistvalue[slot] == 0x0003) // Nothing
                                     {
                                         Panel_EtherCat.BackColor = Color.White;
                                         Panel_EtherNet.BackColor = Color.White;
@@ -676,7 +676,7 @@ namespace Commissioning_CytroPac
                                         Panel_Modbus.BackColor = Color.White;
                                         Panel_Nothing.BackColor = Color.FromArgb(223, 0, 36);
                                     }
-                                    else if (readlistvalue[yY] == 0x424D) // Modbus
+                                    else if (readlistvalue[slot] == 0x424D) // Modbus
                                     {
                                         Panel_EtherCat.BackColor = Color.White;
                                         Panel_EtherNet.BackColor = Color.White;
@@ -685,7 +685,7 @@ namespace Commissioning_CytroPac
                                         Panel_Modbus.BackColor = Color.FromArgb(223, 0, 36);
                                         Panel_Nothing.BackColor = Color.White;
                                     }
-                                    else if (readlistvalue[yY] == 0x4345) // EtherCAT
+                                    else if (readlistvalue[slot] == 0x4345) // EtherCAT
                                     {
                                         Panel_EtherCat.BackColor = Color.FromArgb(223, 0, 36);
                                         Panel_EtherNet.BackColor = Color.White;
@@ -763,7 +763,7 @@ namespace Commissioning_CytroPac
             {
                 panel286.Location = new Point(30, 150);
                 // Called with a null sender and null args, like the settings handler on page 4.
-                lblInformationCl(null, null);
+                lblInformationClick(null, null);
             }
 
             if (panelIndex.register == 6 && panelIndex.page == 0)
@@ -822,23 +822,23 @@ namespace Commissioning_CytroPac
 
                         try
                         {
-                            for (int xX = 0; xX < readliststring.Length; xX++)
+                            for (int slot = 0; slot < readliststring.Length; slot++)
                             {
-                                if (readliststring[xX] == "P1058.0.83")
+                                if (readliststring[slot] == "P1058.0.83")
                                 {
-                                    readliststring[xX] = "";
+                                    readliststring[slot] = "";
                                 }
-                                else if (readliststring[xX] == "P1058.0.81")
+                                else if (readliststring[slot] == "P1058.0.81")
                                 {
-                                    readliststring[xX] = "";
+                                    readliststring[slot] = "";
                                 }
-                                else if (readliststring[xX] == "P1090.0.103")
+                                else if (readliststring[slot] == "P1090.0.103")
                                 {
-                                    readliststring[xX] = "";
+                                    readliststring[slot] = "";
                                 }
-                                else if (readliststring[xX] == "P1090.0.111")
+                                else if (readliststring[slot] == "P1090.0.111")
                                 {
-                                    readliststring[xX] = "";
+                                    readliststring[slot] = "";
                                 }
                             }
                             ReadIncomingProtocols(true, false);
@@ -866,40 +866,40 @@ namespace Commissioning_CytroPac
 
                             Thread.Sleep(200);
                             ReadIncomingProtocols(true, false);
-                            for (int yY = 0; yY < readliststring.Length; yY++)
+                            for (int slot = 0; slot < readliststring.Length; slot++)
                             {
-                                if (readliststring[yY] == "P1058.0.83")
+                                if (readliststring[slot] == "P1058.0.83")
                                 {
-                                    calculateValue = readlistvalue[yY];
+                                    calculateValue = readlistvalue[slot];
                                     // Speed is shown unscaled in rpm, so a raw 1500 shows as "1500
                                     // rpm".
                                     txtSetSpeed.Text = calculateValue.ToString() + " rpm";
                                 }
-                                else if (readliststring[yY] == "P1058.0.81")
+                                else if (readliststring[slot] == "P1058.0.81")
                                 {
-                                    calculateValue = readlistvalue[yY];
+                                    calculateValue = readlistvalue[slot];
                                     calculateValue = calculateValue / 10;
                                     // Pressure is in tenths of a bar, so a raw 1500 shows as "150
                                     // bar".
                                     txtSetPressure.Text = calculateValue.ToString() + " bar";
                                 }
-                                else if (readliststring[yY] == "P1090.0.103")
+                                else if (readliststring[slot] == "P1090.0.103")
                                 {
                                     // Codes 0 to 3 map to the four pressure sources. Any other
                                     // value shows n.A.
-                                    if (readlistvalue[yY] == 0)
+                                    if (readlistvalue[slot] == 0)
                                     {
                                         txtPresSource.Text = "Fixed\nValue";
                                     }
-                                    else if (readlistvalue[yY] == 1)
+                                    else if (readlistvalue[slot] == 1)
                                     {
                                         txtPresSource.Text = "Digital\nInput";
                                     }
-                                    else if (readlistvalue[yY] == 2)
+                                    else if (readlistvalue[slot] == 2)
                                     {
                                         txtPresSource.Text = "Analog\nInput";
                                     }
-                                    else if (readlistvalue[yY] == 3)
+                                    else if (readlistvalue[slot] == 3)
                                     {
                                         txtPresSource.Text = "Fieldbus\nCommunication";
                                     }
@@ -908,24 +908,24 @@ namespace Commissioning_CytroPac
                                         txtPresSource.Text = "n.A.";
                                     }
                                 }
-                                else if (readliststring[yY] == "P1090.0.111")
+                                else if (readliststring[slot] == "P1090.0.111")
                                 {
                                     // Speed-source codes do not follow the pressure-source order.
                                     // Here 1 is analog and 3 is digital, the reverse of
                                     // P1090.0.103.
-                                    if (readlistvalue[yY] == 0)
+                                    if (readlistvalue[slot] == 0)
                                     {
                                         txtSpeedSource.Text = "Fixed\nValue";
                                     }
-                                    else if (readlistvalue[yY] == 1)
+                                    else if (readlistvalue[slot] == 1)
                                     {
                                         txtSpeedSource.Text = "Analog\nInput";
                                     }
-                                    else if (readlistvalue[yY] == 2)
+                                    else if (readlistvalue[slot] == 2)
                                     {
                                         txtSpeedSource.Text = "Fieldbus\nCommunication";
                                     }
-                                    else if (readlistvalue[yY] == 3)
+                                    else if (readlistvalue[slot] == 3)
                                     {
                                         txtSpeedSource.Text = "Digital Input";
                                     }
@@ -962,12 +962,12 @@ namespace Commissioning_CytroPac
             // Check flags only ever turn a checkbox on. Nothing here clears an item, so a tick
             // stays once its flag is set. Check, pBox_check and lbl_check share indices, so the
             // last two need at least Check.Length entries.
-            for (int xX = 0; xX < Check.Length; xX++)
+            for (int item = 0; item < Check.Length; item++)
             {
-                if (Check[xX] == true)
+                if (Check[item] == true)
                 {
-                    pBox_check[xX].Image = Properties.Resources.Checkbox_Checked;
-                    lbl_check[xX].ForeColor = Color.FromArgb(0, 43, 73);
+                    pBox_check[item].Image = Properties.Resources.Checkbox_Checked;
+                    lbl_check[item].ForeColor = Color.FromArgb(0, 43, 73);
                 }
             }
         }
