@@ -5,7 +5,6 @@ using System.Drawing.Text;
 using System.IO.Ports;
 using System.Threading;
 using System.Windows.Forms;
-using static Commissioning_CytroPac.Program;
 
 namespace Commissioning_CytroPac
 {

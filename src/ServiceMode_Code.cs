@@ -2,11 +2,6 @@ using System;
 using System.Windows.Forms;
 using Commissioning_CytroPac;
 using System.Drawing;
-using iText.Kernel.Pdf;
-using iText.Layout;
-using iText.Layout.Element;
-using iText.IO.Font.Constants;
-using iText.Kernel.Font;
 using System.IO.Ports;
 using Calendar = System.Globalization.Calendar;
 

@@ -59,7 +59,3 @@ namespace iText.IO.Image
         public static ImageData Create(string filename) => new ImageData { Png = System.IO.File.ReadAllBytes(filename) };
     }
 }
-
-// imported by ServiceMode_Code.cs, nothing of them is used
-namespace iText.Kernel.Font { }
-namespace iText.IO.Font.Constants { }
