@@ -418,25 +418,25 @@ namespace Commissioning_CytroPac
             }
 
             //add text like above
-            iText.Layout.Element.Paragraph txtSetPressure = new iText.Layout.Element.Paragraph("Pressure Setpoint:");
-            txtSetPressure.SetFixedPosition(2, 50, 530, 200);
-            txtSetPressure.SetBold();
-            document.Add(txtSetPressure);
+            iText.Layout.Element.Paragraph SetPressureText = new iText.Layout.Element.Paragraph("Pressure Setpoint:");
+            SetPressureText.SetFixedPosition(2, 50, 530, 200);
+            SetPressureText.SetBold();
+            document.Add(SetPressureText);
             //add text from configuration
-            iText.Layout.Element.Paragraph txtSetPressure2 = new iText.Layout.Element.Paragraph(this.txtSetPressure.Text);
-            txtSetPressure2.SetFixedPosition(2, 300, 530, 200);
-            document.Add(txtSetPressure2);
+            iText.Layout.Element.Paragraph SetPressureText2 = new iText.Layout.Element.Paragraph(this.txtSetPressure.Text);
+            SetPressureText2.SetFixedPosition(2, 300, 530, 200);
+            document.Add(SetPressureText2);
 
 
             //add text like above
-            iText.Layout.Element.Paragraph txtPresSource = new iText.Layout.Element.Paragraph("Pressure Source:");
-            txtPresSource.SetFixedPosition(2, 50, 510, 200);
-            txtPresSource.SetBold();
-            document.Add(txtPresSource);
+            iText.Layout.Element.Paragraph PresSourceText = new iText.Layout.Element.Paragraph("Pressure Source:");
+            PresSourceText.SetFixedPosition(2, 50, 510, 200);
+            PresSourceText.SetBold();
+            document.Add(PresSourceText);
             //add text from configuration
-            iText.Layout.Element.Paragraph txtPresSource2 = new iText.Layout.Element.Paragraph(this.txtPresSource.Text);
-            txtPresSource2.SetFixedPosition(2, 300, 510, 200);
-            document.Add(txtPresSource2);
+            iText.Layout.Element.Paragraph PresSourceText2 = new iText.Layout.Element.Paragraph(this.txtPresSource.Text);
+            PresSourceText2.SetFixedPosition(2, 300, 510, 200);
+            document.Add(PresSourceText2);
 
 
             //add text like above

@@ -605,14 +605,14 @@ namespace Commissioning_CytroPac
                 // Expanded panel height = text height + 70. The outer panel grows by (expanded
                 // height − 50), where 50 is the collapsed height. Example: text 130 → panel 200,
                 // and the outer panel grows by 150.
-                y1 = accLabel.Height;//Größe LBL Text
-                y3 = y1 + 70;
-                labeli.Parent.Height = y3;//große Panel 59 into 130
-                 // y2 keeps the outer height from before this expansion. A collapse takes this
+                textHeight = accLabel.Height;//Größe LBL Text
+                newHeight = textHeight + 70;
+                labeli.Parent.Height = newHeight;//große Panel 59 into 130
+                 // outerHeight keeps the outer height from before this expansion. A collapse takes this
                  // accordion's growth (its text height + 20) off again, so others stay open.
-                 y2 = labeli.Parent.Parent.Height;//455-Height into ?-Heigth
-                y3 = y2 + y3 - 50;
-                labeli.Parent.Parent.Height = y3;
+                 outerHeight = labeli.Parent.Parent.Height;//455-Height into ?-Heigth
+                newHeight = outerHeight + newHeight - 50;
+                labeli.Parent.Parent.Height = newHeight;
                 accArrow.Text = "˄";
                 accLabel.Location = new System.Drawing.Point(10, (40 + 20));
                 accLabel.Visible = true;
@@ -622,7 +622,7 @@ namespace Commissioning_CytroPac
                 // match.
                 if (accLabel == label230)
                 {
-                    panel245.Location = new System.Drawing.Point(panel245.Location.X, y1 + 20 + LocY245);
+                    panel245.Location = new System.Drawing.Point(panel245.Location.X, textHeight + 20 + LocY245);
                     panel245.Height = 50;
                     label220.Text = "˅";
                     accordion[4] = false;
